@@ -7,6 +7,7 @@ using System.Net.Mail;
 using System.Threading;
 using System.Windows.Forms;
 using System.Reflection;
+using quarenix.Service;
 namespace quarenix
 {
 	/// <summary> 

@@ -2,7 +2,7 @@ using System;
 using System.Security.Principal;
 
 
-namespace Quarenix.Service
+namespace quarenix.Service
 {
   /// <summary>
   /// Provides helpful methods for checking the access rights of the User

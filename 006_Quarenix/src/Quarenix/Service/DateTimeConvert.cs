@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 
-namespace Quarenix.Service
+namespace quarenix.Service
 {
   /// <summary>
   ///   Parses the varying date formats found on Windows machines.

@@ -5,7 +5,7 @@ using System.Security;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace Quarenix.Service
+namespace quarenix.Service
 {
     /// <summary>
     /// Routes unhandled exceptions and messages to an appended log file and, unless Quiet, to a

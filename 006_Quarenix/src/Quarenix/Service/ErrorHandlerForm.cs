@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
-namespace Quarenix.Service
+namespace quarenix.Service
 {
     public class ErrorHandlerForm : Form
     {

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using System.Xml;
 
 
-namespace Quarenix.Service
+namespace quarenix.Service
 {
   /// <summary>
   ///   Generates Detail Error Report from Exceptions that include: 

@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 
 
-namespace Quarenix.Service
+namespace quarenix.Service
 {
   /// <summary>
   /// Provides Formatting of scalar data

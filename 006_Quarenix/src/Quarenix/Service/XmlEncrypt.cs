@@ -5,7 +5,7 @@ using System.Text;
 using System.Xml;
 
 
-namespace Quarenix.Service
+namespace quarenix.Service
 {
   /// <summary>
   ///  Encrypts and Decrypts Xml documents and elements
@@ -44,10 +44,9 @@ namespace Quarenix.Service
       encryptedData.EncryptionMethod = new EncryptionMethod(EncryptedXml.XmlEncAES256Url);
 
       encryptedData.KeyInfo = new KeyInfo();
-      // The IV doubles as the PBKDF2 salt and is stored as the key name through the default code
-      // page; Decrypt reverses that encoding to rebuild the key, so both must use the same
-      // encoding on the same machine.
-      encryptedData.KeyInfo.AddClause(new KeyInfoName(Encoding.Default.GetString(algo.IV)));
+      // The IV doubles as the PBKDF2 salt and is stored as the key name through Latin-1, which
+      // maps every byte to one character and back; Decrypt reverses that encoding to rebuild the key.
+      encryptedData.KeyInfo.AddClause(new KeyInfoName(Encoding.GetEncoding(28591).GetString(algo.IV)));
 
       encryptedData.CipherData.CipherValue = cipherText;
       EncryptedXml.ReplaceElement(subtree, encryptedData, false);
@@ -72,11 +71,11 @@ namespace Quarenix.Service
       }
 
       // Only a root-level EncryptedData element is found by this path.
-      var subtree = (document.SelectSingleNode("EncryptedData") as XmlElement);
+      var subtree = (document.SelectSingleNode("*[local-name()='EncryptedData']") as XmlElement);
       var encryptedData = new EncryptedData();
       encryptedData.LoadXml(subtree);
 
-      byte[] salt = Encoding.Default.GetBytes(encryptedData.KeyInfo.GetXml().InnerText);
+      byte[] salt = Encoding.GetEncoding(28591).GetBytes(encryptedData.KeyInfo.GetXml().InnerText);
       RijndaelManaged algo = GetEncryptionAlgo(password, salt);
       var decryptor = new EncryptedXml();
 

@@ -1,0 +1,70 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    internal static class Program
+    {
+        private static void Main()
+        {
+        }
+    }
+
+    /// <summary>Drives modal dialogs: a timer acts on the newest open form once it is shown.</summary>
+    internal static class Gui
+    {
+        /// <summary>
+        /// The test host has no entry assembly, which AboutForm and Application.ProductName read as a
+        /// program's process has it: running this assembly's empty Main once makes it the entry.
+        /// </summary>
+        public static void AsProgram()
+        {
+            if (System.Reflection.Assembly.GetEntryAssembly() == null)
+            {
+                AppDomain.CurrentDomain.ExecuteAssembly(typeof(Gui).Assembly.Location);
+            }
+        }
+
+        public static T Control<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Runs <paramref name="call"/>, and once a form of type T opens hands it to <paramref name="act"/>.</summary>
+        public static void Modal<T>(Action call, Action<T> act) where T : Form
+        {
+            bool done = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+                if (form != null && !done)
+                {
+                    done = true;
+                    timer.Stop();
+                    act(form);
+                }
+            };
+            timer.Start();
+            try
+            {
+                call();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            Assert.True(done, typeof(T).Name + " was not shown");
+        }
+
+        public static void Click(Control parent, string name)
+        {
+            Control<Button>(parent, name).PerformClick();
+        }
+    }
+}
