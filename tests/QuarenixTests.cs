@@ -191,6 +191,9 @@ namespace Tests
             Assert.Equal(DateTime.MinValue, quarenix.Service.DateTimeConvert.PlainStringToDate("2024-01-15"));
             Assert.Equal(new DateTime(2024, 1, 15, 9, 30, 0), quarenix.Service.DateTimeConvert.CimStringToDate("20240115103000.000000+0100"));
             Assert.Equal(new DateTime(2024, 3, 1), quarenix.Service.DateTimeConvert.RegistryStringToDate("3/1/2024"));
+            Assert.Equal(new DateTime(2023, 11, 9), quarenix.Service.DateTimeConvert.RegistryStringToDate("2023.11.09"));
+            Assert.Equal(new DateTime(2023, 10, 2, 14, 32, 10), quarenix.Service.DateTimeConvert.RegistryStringToDate("10/02/2023 14:32:10"));
+            Assert.Equal(DateTime.MinValue, quarenix.Service.DateTimeConvert.RegistryStringToDate("no date"));
             Assert.Equal(new DateTime(1601, 1, 2), quarenix.Service.DateTimeConvert.TicksToDate(TimeSpan.TicksPerDay));
             Assert.Equal(DateTime.MinValue, quarenix.Service.DateTimeConvert.TicksToDate(long.MaxValue));
             Assert.Equal(86400, quarenix.Service.DateTimeConvert.DateToPosix(new DateTime(1970, 1, 2)));

@@ -216,14 +216,14 @@ namespace SYDELOR
 						itm.Name = proc.Name;
 						itm.SubItems.Add(proc.Priority.ToString(CultureInfo.CurrentCulture));
 						itm.SubItems.Add(proc.ThreadCount.ToString(CultureInfo.CurrentCulture));
-						itm.SubItems.Add(quarenix.Converter.BytesToString(Convert.ToInt64(proc.WorkingSetSize.ToString(CultureInfo.CurrentCulture), CultureInfo.CurrentCulture)));
+						itm.SubItems.Add(quarenix.Service.PrettyPrint.Bytes(Convert.ToInt64(proc.WorkingSetSize.ToString(CultureInfo.CurrentCulture), CultureInfo.CurrentCulture)));
 						itm.SubItems.Add(proc.Owner());
 					}
 					else
 					{
 						itm.SubItems[1].Text = proc.Priority.ToString(CultureInfo.CurrentCulture);
 						itm.SubItems[2].Text = proc.ThreadCount.ToString(CultureInfo.CurrentCulture);
-						itm.SubItems[3].Text = quarenix.Converter.BytesToString(Convert.ToInt64(proc.WorkingSetSize.ToString(CultureInfo.CurrentCulture), CultureInfo.CurrentCulture));
+						itm.SubItems[3].Text = quarenix.Service.PrettyPrint.Bytes(Convert.ToInt64(proc.WorkingSetSize.ToString(CultureInfo.CurrentCulture), CultureInfo.CurrentCulture));
 						itm.SubItems[4].Text = proc.Owner();
 					}
 					// Set the tag to the processes ID.

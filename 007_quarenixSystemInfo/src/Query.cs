@@ -14,6 +14,7 @@ using System.Management;
 using System.Globalization;
 using Microsoft.Win32;
 using quarenix.Remote;
+using quarenix.Service;
 
 namespace quarenix.SystemInfo
 {
@@ -63,10 +64,10 @@ namespace quarenix.SystemInfo
 				// the second dot goes at index 7, after the month. With the length above 7, both
 				// insert positions exist.
 				if (!String.IsNullOrEmpty(raw) && raw.Length > 7)
-					anti.DefinitionDate = Converter.ConvertTime(raw.Insert(4, ".").Insert(7, "."));
+					anti.DefinitionDate = DateTimeConvert.RegistryStringToDate(raw.Insert(4, ".").Insert(7, "."));
 				raw = (string)HKLM.GetValue(@"LastInfectedDateTime", RegistryDataType.String);
 				if (!String.IsNullOrEmpty(raw))
-					anti.LastInfection = Converter.ConvertTime(raw);
+					anti.LastInfection = DateTimeConvert.RegistryStringToDate(raw);
 			}
 			ds.AntiVirus.AddAntiVirusRow(anti);
 		}
@@ -1821,7 +1822,7 @@ namespace quarenix.SystemInfo
 				}
 				rawdate = (string)HKLM.GetValue(@"NextDetectionTime", RegistryDataType.String);
 				if (!string.IsNullOrEmpty(rawdate))
-					aur.NextRun = Converter.ConvertTime(rawdate);
+					aur.NextRun = DateTimeConvert.RegistryStringToDate(rawdate);
 			}
 			
 			ds.AutoUpdate.AddAutoUpdateRow(aur);
@@ -2107,7 +2108,7 @@ namespace quarenix.SystemInfo
 							sw.Vendor = Query.FormatString(HKLM.GetValue("Publisher", RegistryDataType.String), ds.Software.VendorColumn.MaxLength);
 							min = (string)HKLM.GetValue("InstallDate", RegistryDataType.String);
 							if (!string.IsNullOrEmpty(min))
-								sw.InstallDate = Converter.ConvertPlainDate(min);
+								sw.InstallDate = DateTimeConvert.PlainStringToDate(min);
 							// The key is ID plus ProductName, so two products sharing a display
 							// name keep only the first entry found.
 							if (ds.Software.Rows.Find(new string[] { primarykey, sw.ProductName }) == null)
@@ -2184,7 +2185,7 @@ namespace quarenix.SystemInfo
 						upd.Category = Query.FormatString(sw["FixComments"], ds.Updates.CategoryColumn.MaxLength);
 						upd.Description = Query.FormatString(sw["Description"], ds.Updates.DescriptionColumn.MaxLength);
 						if (!String.IsNullOrEmpty((string)sw["InstalledOn"]))
-							upd.InstallDate = Converter.ConvertTime((string)sw["InstalledOn"]);
+							upd.InstallDate = DateTimeConvert.RegistryStringToDate((string)sw["InstalledOn"]);
 						if (!string.IsNullOrEmpty(upd.LocalID))
 							if (ds.Updates.Rows.Find(new string[] {primarykey, upd.LocalID}) == null)
 								ds.Updates.AddUpdatesRow(upd);
