@@ -62,6 +62,20 @@ namespace Tests
             Assert.True(done, typeof(T).Name + " was not shown");
         }
 
+        /// <summary>Runs <paramref name="call"/>, closes the message box it shows and returns the box's message.</summary>
+        public static string Message(Action call)
+        {
+            AsProgram();
+            string message = null;
+            Modal<Form>(call, box =>
+            {
+                // Mono paints the message itself: its text is the dialog's msgbox_text field
+                message = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box);
+                box.Close();
+            });
+            return message;
+        }
+
         public static void Click(Control parent, string name)
         {
             Control<Button>(parent, name).PerformClick();

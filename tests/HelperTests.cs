@@ -21,16 +21,26 @@ namespace Tests
         [Fact]
         public void BadRangeIsReportedAndLeftOut()
         {
-            Gui.AsProgram();
             string[] machines = null;
-            string message = null;
-            Gui.Modal<Form>(() => machines = IPConverter.RangeToArray("10.0.0.9-10.0.0.1;10.0.0.3", string.Empty), box =>
-            {
-                message = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box);
-                box.Close();
-            });
+            string message = Gui.Message(() => machines = IPConverter.RangeToArray("10.0.0.9-10.0.0.1;10.0.0.3", string.Empty));
             Assert.Equal("Invalid IP range 10.0.0.9-10.0.0.1.", message);
             Assert.Equal(new[] { "10.0.0.3" }, machines);
+        }
+
+        [Fact]
+        public void DomainListsItsComputersLessTheFilter()
+        {
+            Assert.Equal(new[] { "localhost", "127.0.0.2", "GHOST01" }, IPConverter.DomainRangeToArray("localhost", string.Empty));
+            Assert.Equal(new[] { "localhost" }, IPConverter.DomainRangeToArray("localhost", "ghost*:127.0.0.?"));
+        }
+
+        [Fact]
+        public void DomainThatDoesNotAnswerGivesNoMachines()
+        {
+            string[] machines = null;
+            string message = Gui.Message(() => machines = IPConverter.DomainRangeToArray("nowhere.invalid", string.Empty));
+            Assert.StartsWith("Could not read the machines of domain nowhere.invalid", message);
+            Assert.Empty(machines);
         }
 
         [Fact]

@@ -108,15 +108,7 @@ namespace Tests
         [Fact]
         public void ShowMessageShowsTheText()
         {
-            Gui.AsProgram();
-            string text = null;
-            Gui.Modal<Form>(() => ErrorHandler.ShowMessage("hello there"), form =>
-            {
-                // Mono paints the message itself: its text is the dialog's msgbox_text field
-                text = form.Text + ": " + form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-                form.Close();
-            });
-            Assert.Equal(Application.ProductName + ": hello there", text);
+            Assert.Equal("hello there", Gui.Message(() => ErrorHandler.ShowMessage("hello there")));
         }
     }
 

@@ -27,8 +27,8 @@ namespace Tests
         [Fact]
         public void EachMachineAnswersWithItsOwnInstancesAndWhereFilters()
         {
-            Assert.Equal("WKS01", Select(Searcher("localhost"), "SELECT * FROM Win32_ComputerSystem").Single()["Name"]);
-            Assert.Equal("WKS01", Select(Searcher("127.0.0.1", "WKS01\\Administrator", "Admin#1"), "SELECT Name FROM Win32_ComputerSystem").Single()["Name"]);
+            Assert.Equal("LOCALHOST", Select(Searcher("localhost"), "SELECT * FROM Win32_ComputerSystem").Single()["Name"]);
+            Assert.Equal("LOCALHOST", Select(Searcher("127.0.0.1", "LOCALHOST\\Administrator", "Admin#1"), "SELECT Name FROM Win32_ComputerSystem").Single()["Name"]);
             ManagementObjectSearcher other = Searcher("127.0.0.2", "Administrator", "Server#3");
             Assert.Equal("SRV02", Select(other, "SELECT * FROM Win32_ComputerSystem").Single()["Name"]);
 
@@ -38,8 +38,8 @@ namespace Tests
             Assert.Throws<ManagementException>(() => fixedDisks[0]["Size"]);
             Assert.Equal(3, Select(mos, "SELECT * FROM Win32_LogicalDisk WHERE DriveType<>4").Length);
             Assert.Equal(1u, Select(mos, "SELECT Index FROM Win32_NetworkAdapterConfiguration WHERE IPEnabled=True").Single()["Index"]);
-            Assert.Equal(new[] { "Guest", "jdoe" }, Select(mos, "SELECT * FROM Win32_UserAccount WHERE Domain='wks01' AND (Disabled=true OR Lockout=TRUE)").Select(a => (string)a["Name"]));
-            Assert.Equal(2, Select(mos, "SELECT PartComponent FROM Win32_GroupUser WHERE GroupComponent=\"Win32_Group.Domain='WKS01',Name='Administrators'\"").Length);
+            Assert.Equal(new[] { "Guest", "jdoe" }, Select(mos, "SELECT * FROM Win32_UserAccount WHERE Domain='localhost' AND (Disabled=true OR Lockout=TRUE)").Select(a => (string)a["Name"]));
+            Assert.Equal(2, Select(mos, "SELECT PartComponent FROM Win32_GroupUser WHERE GroupComponent=\"Win32_Group.Domain='LOCALHOST',Name='Administrators'\"").Length);
             Assert.Equal(new[] { "10.0.0.21", "fe80::1c2b:3d4e:5f60:7182" }, (string[])Select(mos, "SELECT * FROM Win32_NetworkAdapterConfiguration WHERE Index=1").Single()["IPAddress"]);
             Assert.Equal(new ushort[] { 3, 99 }, (ushort[])Select(mos, "SELECT * FROM Win32_SystemEnclosure").Single()["ChassisTypes"]);
             Assert.Throws<ManagementException>(() => Select(mos, "SELECT * FROM Win32_NoSuchClass"));
@@ -67,7 +67,7 @@ namespace Tests
             ManagementObject process = Select(mos, "SELECT * FROM Win32_Process WHERE Name='notepad.exe'").Single();
             string[] owner = new string[2];
             Assert.Equal(0u, process.InvokeMethod("GetOwner", owner));
-            Assert.Equal(new[] { "jdoe", "WKS01" }, owner);
+            Assert.Equal(new[] { "jdoe", "LOCALHOST" }, owner);
             Assert.Equal(0u, process.InvokeMethod("Terminate", new ManagementBaseObject(), null)["ReturnValue"]);
             Assert.Empty(Select(mos, "SELECT * FROM Win32_Process WHERE Name='notepad.exe'"));
 

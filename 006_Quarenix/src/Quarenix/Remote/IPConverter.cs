@@ -1,8 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
+using System.DirectoryServices;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 
 namespace quarenix.Remote
 {
@@ -26,6 +27,51 @@ namespace quarenix.Remote
 					machines.Add(new IPAddress(new byte[] { (byte)(address >> 24), (byte)(address >> 16), (byte)(address >> 8), (byte)address }).ToString());
 			}
 			return machines.ToArray();
+		}
+
+		/// <summary>
+		/// The names of the domain's computers, read over LDAP from the server the domain name
+		/// names, less those that match a pattern of the filter (wildcards * and ?, several
+		/// patterns separated by colons). A domain that cannot be read is reported and gives an
+		/// empty list.
+		/// </summary>
+		public static string[] DomainRangeToArray(string domain, string filter)
+		{
+			List<string> machines = new List<string>();
+			List<Regex> excluded = new List<Regex>();
+			foreach (string pattern in (filter ?? String.Empty).Split(':'))
+			{
+				if (pattern.Trim().Length > 0)
+					excluded.Add(new Regex("^" + Regex.Escape(pattern.Trim()).Replace(@"\*", ".*").Replace(@"\?", ".") + "$", RegexOptions.IgnoreCase));
+			}
+			try
+			{
+				using (DirectoryEntry root = new DirectoryEntry("LDAP://" + domain + "/" + DomainToDN(domain)))
+				using (DirectorySearcher searcher = new DirectorySearcher(root, "(objectClass=computer)", new string[] { "cn" }))
+				{
+					foreach (SearchResult result in searcher.FindAll())
+					{
+						string name = (string)result.Properties["cn"][0];
+						if (!excluded.Exists(delegate(Regex r) { return r.IsMatch(name); }))
+							machines.Add(name);
+					}
+				}
+			}
+			catch (Exception e)
+			{
+				// .NET reports an unreachable server as a COMException, Mono as its LDAP library's
+				// LdapException
+				ErrorHandler.ShowMessage("Could not read the machines of domain " + domain + ": " + e.Message);
+			}
+			return machines.ToArray();
+		}
+
+		/// <summary>
+		/// The distinguished name of a DNS domain: "office.lan" gives "DC=office,DC=lan".
+		/// </summary>
+		public static string DomainToDN(string domain)
+		{
+			return "DC=" + String.Join(",DC=", domain.Split('.'));
 		}
 
 		private static List<uint> Expand(string ranges)
