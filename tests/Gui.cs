@@ -5,12 +5,31 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>Declares module initializers to the compiler, which net48 does not do itself.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
+    }
+}
+
 namespace Tests
 {
     internal static class Program
     {
         private static void Main()
         {
+        }
+
+        /// <summary>
+        /// Settings are kept per entry assembly, so every test runs with this assembly as the entry
+        /// from the start, as a program's process has it.
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Start()
+        {
+            Gui.AsProgram();
         }
     }
 
@@ -74,6 +93,16 @@ namespace Tests
                 box.Close();
             });
             return message;
+        }
+
+        /// <summary>Clicks the menu item of that name in the form's main menu, however deep.</summary>
+        public static void Menu(Form form, string name)
+        {
+            Func<ToolStripItemCollection, ToolStripItem> find = null;
+            find = items => items.Cast<ToolStripItem>().Select(i => i.Name == name ? i : i is ToolStripMenuItem ? find(((ToolStripMenuItem)i).DropDownItems) : null).FirstOrDefault(i => i != null);
+            ToolStripItem item = find(form.MainMenuStrip.Items);
+            Assert.True(item != null, name + " is not in the menu");
+            item.PerformClick();
         }
 
         public static void Click(Control parent, string name)
