@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -50,7 +51,17 @@ namespace Tests
 
         public static T Control<T>(Control parent, string name) where T : Control
         {
-            return (T)parent.Controls.Find(name, true).Single();
+            return (T)All(parent).Single(c => c.Name == name);
+        }
+
+        /// <summary>Every control under the parent; Mono keeps a SplitContainer's panels out of its Controls.</summary>
+        private static IEnumerable<Control> All(Control parent)
+        {
+            IEnumerable<Control> children = parent.Controls.Cast<Control>();
+            SplitContainer split = parent as SplitContainer;
+            if (split != null)
+                children = children.Concat(new Control[] { split.Panel1, split.Panel2 }).Distinct();
+            return children.SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         /// <summary>Runs <paramref name="call"/>, and once a form of type T opens hands it to <paramref name="act"/>.</summary>

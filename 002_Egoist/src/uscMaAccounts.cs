@@ -49,6 +49,8 @@ namespace Egoist
             // DataMember "Accounts". The given DataSet replaces the design-time type, so it should
             // hold an Accounts table.
             AccountsBindingSource.DataSource = myDataSet;
+            // Mono drops the DataMember when the designer sets a Type as DataSource, so it is set again.
+            AccountsBindingSource.DataMember = "Accounts";
         }
 
         protected override void Dispose(bool disposing)

@@ -39,6 +39,8 @@ namespace Egoist
 			// Swaps the design-time type for the live DataSet, which needs a Machine table holding
 			// the bound columns.
 			MachineBindingSource.DataSource = myDataSet;
+			// Mono drops the DataMember when the designer sets a Type as DataSource, so it is set again.
+			MachineBindingSource.DataMember = "Machine";
 		}
 
 		#region Designer Boilerplate 

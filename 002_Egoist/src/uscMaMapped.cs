@@ -37,6 +37,8 @@ namespace Egoist
             // Replaces the design-time type with the live data set, so the bound fields fill from
             // it. The "Mapped" DataMember is kept only if myDataSet has a table by that name.
             MappedBindingSource.DataSource = myDataSet;
+            // Mono drops the DataMember when the designer sets a Type as DataSource, so it is set again.
+            MappedBindingSource.DataMember = "Mapped";
         }
 
         protected override void Dispose(bool disposing)

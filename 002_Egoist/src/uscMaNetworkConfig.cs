@@ -21,6 +21,8 @@ namespace Egoist
             // The DataMember set in the designer is kept, so myDataSet needs a NetworkConfig
             // table.
             NetworkConfigBindingSource.DataSource = myDataSet;
+            // Mono drops the DataMember when the designer sets a Type as DataSource, so it is set again.
+            NetworkConfigBindingSource.DataMember = "NetworkConfig";
         }
     }
 }

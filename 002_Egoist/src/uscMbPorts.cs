@@ -17,6 +17,8 @@ namespace Egoist
             // Must follow InitializeComponent, which creates the binding source and sets
             // DataMember to "Ports", so the data set needs that table.
             PortsBindingSource.DataSource = myDataSet;
+            // Mono drops the DataMember when the designer sets a Type as DataSource, so it is set again.
+            PortsBindingSource.DataMember = "Ports";
         }
 
         // UserControl overrides dispose to clean up the component list.

@@ -17,6 +17,8 @@ namespace Egoist
             // Must follow InitializeComponent, which creates the binding source and sets
             // DataMember to "Video", so the data set passed in needs a table of that name.
             VideoBindingSource.DataSource = myDataSet;
+            // Mono drops the DataMember when the designer sets a Type as DataSource, so it is set again.
+            VideoBindingSource.DataMember = "Video";
         }
 
         // UserControl overrides dispose to clean up the component list.

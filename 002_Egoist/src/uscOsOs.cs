@@ -343,6 +343,8 @@ namespace Egoist
 			// Replaces the design-time typed source with the live DataSet. DataMember stays OS, so
 			// the set needs a table of that name holding the bound columns.
 			OsBindingSource.DataSource = myDataSet;
+			// Mono drops the DataMember when the designer sets a Type as DataSource, so it is set again.
+			OsBindingSource.DataMember = "OS";
 		}
 	}
 }

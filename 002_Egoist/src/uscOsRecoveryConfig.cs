@@ -18,6 +18,8 @@ namespace Egoist
             // Must follow InitializeComponent, which creates this binding source; its DataMember
             // reads the data set's RecoveryConfig table.
             RecoveryConfigBindingSource.DataSource = myDataSet;
+            // Mono drops the DataMember when the designer sets a Type as DataSource, so it is set again.
+            RecoveryConfigBindingSource.DataMember = "RecoveryConfig";
         }
     }
 }
