@@ -487,6 +487,7 @@ namespace SYDELOR
 
 		private void SetGUIState()
 		{
+			tmrRefresh.Interval = Properties.Settings.Default.RefreshInterval;
 			// An interval other than these three leaves no speed item checked.
 			mnuViewUpdateSpeed2Secs.Checked = Properties.Settings.Default.RefreshInterval == 2000;
 			mnuViewUpdateSpeed5Secs.Checked = Properties.Settings.Default.RefreshInterval == 5000;

@@ -1,11 +1,15 @@
 using System;
 using System.Management;
-using quarenix.Convert;
 
 namespace SYDELOR
 {
 	public class SydelorSoftware : ManagementItem
 	{
+		public SydelorSoftware(int newId, ManagementObject wmiObject)
+			: base(newId, wmiObject)
+		{
+		}
+
 		public int Uninstall()
 		{
 			return (int)Call_OnObject("UnInstall");
