@@ -68,6 +68,7 @@ namespace Tests
         public static void Modal<T>(Action call, Action<T> act) where T : Form
         {
             bool done = false;
+            int ticks = 0;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
@@ -75,8 +76,15 @@ namespace Tests
                 if (form != null && !done)
                 {
                     done = true;
-                    timer.Stop();
                     act(form);
+                }
+                else if (++ticks > 200)
+                {
+                    // Nothing answered for ten seconds: the dialogs still open are closed, so the
+                    // test fails instead of waiting for ever.
+                    timer.Stop();
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                        open.Close();
                 }
             };
             timer.Start();

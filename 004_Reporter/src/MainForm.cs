@@ -71,6 +71,7 @@ namespace Reporter
         {
             using (ReportEditForm frm = new ReportEditForm())
             {
+                frm.CategoryData = CategoriesBindingSource;
                 frm.EditedData = ReportData.Reports.NewReportsRow();
 
                 if (frm.ShowDialog(this) == DialogResult.OK)

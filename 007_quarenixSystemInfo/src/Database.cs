@@ -38,9 +38,12 @@ namespace quarenix.SystemInfo
 			return adapter;
 		}
 
+		/// <summary>
+		/// The command's result, as a table named Result (DataTable.WriteXml needs a name).
+		/// </summary>
 		public DataTable FetchDataTable(CommandType commandType, DbCommand command)
 		{
-			DataTable table = new DataTable();
+			DataTable table = new DataTable("Result");
 			command.CommandType = commandType;
 			using (DbDataAdapter adapter = factory.CreateDataAdapter())
 			{
