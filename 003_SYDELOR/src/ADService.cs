@@ -14,25 +14,19 @@ namespace SYDELOR
 
         /// <summary>
         /// Finds the account (by its sAMAccountName) under the naming context of the machine's
-        /// name, bound as user: a distinguished name, or an account name (DOMAIN\ allowed) that
-        /// is looked up first. An account that cannot be found or bound leaves nothing to change.
+        /// name. An account that cannot be found or bound leaves nothing to change.
         /// </summary>
         public void ConnectUser(string machine, string accountName, string user, string password)
         {
-            string path = "LDAP://" + machine + "/" + IPConverter.DomainToDN(machine);
             try
             {
-                string bindName = user.Contains("=") ? user : FindPath(new DirectoryEntry(path), user.Substring(user.LastIndexOf('\\') + 1));
-                if (bindName == null)
-                    return;
-                string bindDN = bindName.Substring(bindName.LastIndexOf('/') + 1);
-                using (DirectoryEntry root = new DirectoryEntry(path, bindDN, password))
-                using (DirectorySearcher searcher = new DirectorySearcher(root, Filter(accountName)))
+                using (DirectoryEntry root = DirectoryLogon.Open("LDAP://" + machine + "/" + IPConverter.DomainToDN(machine), user, password))
+                using (DirectorySearcher searcher = new DirectorySearcher(root, DirectoryLogon.AccountFilter(accountName)))
                 {
                     SearchResult result = searcher.FindOne();
                     // The entry binds on its own, as the searcher's connection closes with it.
                     if (result != null)
-                        account = new DirectoryEntry(result.Path, bindDN, password);
+                        account = new DirectoryEntry(result.Path, root.Username, password);
                 }
             }
             catch (Exception)
@@ -66,21 +60,6 @@ namespace SYDELOR
         {
             if (account != null)
                 account.Dispose();
-        }
-
-        private static string FindPath(DirectoryEntry root, string name)
-        {
-            using (root)
-            using (DirectorySearcher searcher = new DirectorySearcher(root, Filter(name)))
-            {
-                SearchResult result = searcher.FindOne();
-                return result == null ? null : result.Path;
-            }
-        }
-
-        private static string Filter(string name)
-        {
-            return "(sAMAccountName=" + name.Replace("\\", "\\5c").Replace("*", "\\2a").Replace("(", "\\28").Replace(")", "\\29") + ")";
         }
     }
 }

@@ -432,8 +432,8 @@ namespace UserAudit
       this.mnuToolsAudit.Enabled = !String.IsNullOrEmpty(Settings.Default.DefaultDomain);
 
       // indicate our rights
-      this.tslAdmin.Text = Rights.IsLocalAdmin() ? "Yes" : "No";
-      this.tslDomainAdmin.Text = Rights.IsDomainAdmin() ? "Yes" : "No";
+      this.tslAdmin.Text = quarenix.Service.AccessRights.IsLocalAdmin() ? "Yes" : "No";
+      this.tslDomainAdmin.Text = quarenix.Service.AccessRights.IsDomainAdmin() ? "Yes" : "No";
     }
 
     private void UserScanner_StatusChanged(object sender, UserQueryEventArgs e)
@@ -442,7 +442,7 @@ namespace UserAudit
       {
         // Rights are checked again when the audit finishes; without domain admin rights, some
         // attributes may not be readable.
-        if (Rights.IsDomainAdmin())
+        if (quarenix.Service.AccessRights.IsDomainAdmin())
         {
           this.DoStatus("Done");
         }

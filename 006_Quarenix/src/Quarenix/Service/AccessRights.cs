@@ -86,6 +86,10 @@ namespace quarenix.Service
       catch (ArgumentException)
       {
       }
+      catch (NotImplementedException)
+      {
+        // Mono has no SID for the current user, so no domain either.
+      }
       catch (System.Security.SecurityException)
       {
       }

@@ -44,9 +44,10 @@ namespace quarenix.Service
       encryptedData.EncryptionMethod = new EncryptionMethod(EncryptedXml.XmlEncAES256Url);
 
       encryptedData.KeyInfo = new KeyInfo();
-      // The IV doubles as the PBKDF2 salt and is stored as the key name through Latin-1, which
-      // maps every byte to one character and back; Decrypt reverses that encoding to rebuild the key.
-      encryptedData.KeyInfo.AddClause(new KeyInfoName(Encoding.GetEncoding(28591).GetString(algo.IV)));
+      // The IV doubles as the PBKDF2 salt and is stored as the key name in Base64, which keeps
+      // every byte (the key name is read back trimmed); Decrypt reverses that encoding to rebuild
+      // the key.
+      encryptedData.KeyInfo.AddClause(new KeyInfoName(Convert.ToBase64String(algo.IV)));
 
       encryptedData.CipherData.CipherValue = cipherText;
       EncryptedXml.ReplaceElement(subtree, encryptedData, false);
@@ -75,7 +76,7 @@ namespace quarenix.Service
       var encryptedData = new EncryptedData();
       encryptedData.LoadXml(subtree);
 
-      byte[] salt = Encoding.GetEncoding(28591).GetBytes(encryptedData.KeyInfo.GetXml().InnerText);
+      byte[] salt = Convert.FromBase64String(encryptedData.KeyInfo.GetXml().InnerText);
       RijndaelManaged algo = GetEncryptionAlgo(password, salt);
       var decryptor = new EncryptedXml();
 

@@ -1,0 +1,162 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    public class UserAuditTests : IDisposable
+    {
+        private static readonly string[] Seeded = { "Administrator", "jdoe", "mmajor", "nhire" };
+        private UserAudit.MainForm form;
+
+        public UserAuditTests()
+        {
+            UserAudit.Properties.Settings.Default.Reset();
+            form = new UserAudit.MainForm();
+            form.Show();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+        }
+
+        private ListView Results()
+        {
+            return Gui.Control<ListView>(form, "lvwResults");
+        }
+
+        private string[] Column(int column)
+        {
+            return Results().Items.Cast<ListViewItem>().Select(i => i.SubItems[column].Text).ToArray();
+        }
+
+        private string Status(string name = "tslStatus")
+        {
+            return Gui.Control<StatusStrip>(form, "ssStatus").Items[name].Text;
+        }
+
+        private void AuditNewDomain(string domain)
+        {
+            Gui.Modal<quarenix.InputForm>(() => Gui.Menu(form, "mnuToolsAuditNewDomain"), dlg =>
+            {
+                dlg.Input = domain;
+                Gui.Click(dlg, "cmdOK");
+            });
+        }
+
+        private void EnterCredentials(string user, string password)
+        {
+            Gui.Modal<quarenix.AuthorizationForm>(() => Gui.Menu(form, "mnuToolsEnterCredentials"), dlg =>
+            {
+                dlg.UserName = user;
+                Gui.Control<TextBox>(dlg, "txtPassword").Text = password;
+                Gui.Click(dlg, "cmdOK");
+            });
+        }
+
+        [Fact]
+        public void NewDomainListsItsUsersAndIsKept()
+        {
+            AuditNewDomain("localhost");
+            Assert.Equal(Seeded, Column(0));
+            ListViewItem admin = Results().Items[0];
+            Assert.Equal("Domain Administrator", admin.SubItems[1].Text);
+            Assert.Equal(new DateTime(2020, 1, 6, 8, 15, 0).ToString(), admin.SubItems[2].Text);
+            Assert.Equal(quarenix.Service.DateTimeConvert.TicksToDate(133500000000000000).ToString(), admin.SubItems[6].Text);
+            Assert.Equal("152", admin.SubItems[7].Text);
+            Assert.Equal("Domain Admins, Domain Users", admin.SubItems[9].Text);
+            ListViewItem never = Results().Items[3];
+            Assert.Equal(new[] { "", "", "0", "" }, new[] { never.SubItems[4].Text, never.SubItems[6].Text, never.SubItems[7].Text, never.SubItems[8].Text });
+            Assert.StartsWith("Done", Status());
+            Assert.Equal("localhost", UserAudit.Properties.Settings.Default.DefaultDomain);
+            using (UserAudit.MainForm again = new UserAudit.MainForm())
+            {
+                again.Show();
+                Assert.True(((ToolStripMenuItem)Gui.Control<MenuStrip>(again, "msMain").Items[2]).DropDownItems[0].Enabled);
+            }
+        }
+
+        [Fact]
+        public void CredentialsBindAndAWrongPasswordFails()
+        {
+            AuditNewDomain("localhost");
+            EnterCredentials("LOCALHOST\\Administrator", "Admin#1");
+            Gui.Menu(form, "mnuToolsAudit");
+            Assert.StartsWith("Done", Status());
+            Assert.Equal(Seeded, Column(0));
+            EnterCredentials("CN=Administrator,CN=Users,DC=localhost", "wrong");
+            Gui.Menu(form, "mnuToolsAudit");
+            Assert.StartsWith("Audit of localhost failed: ", Status());
+            AuditNewDomain("nowhere.invalid");
+            Assert.StartsWith("Audit of nowhere.invalid failed: ", Status());
+        }
+
+        [Fact]
+        public void ColumnsSort()
+        {
+            AuditNewDomain("localhost");
+            MethodInfo click = typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            click.Invoke(Results(), new object[] { new ColumnClickEventArgs(7) });
+            Assert.Equal(new[] { "0", "5", "37", "152" }, Column(7));
+            click.Invoke(Results(), new object[] { new ColumnClickEventArgs(7) });
+            Assert.Equal(new[] { "152", "37", "5", "0" }, Column(7));
+        }
+
+        [Fact]
+        public void SaveWritesTheXmlAndCopyTheCsv()
+        {
+            AuditNewDomain("localhost");
+            string file = Path.Combine(Path.GetTempPath(), "useraudit-test.xml");
+            File.Delete(file);
+            Gui.Modal<Form>(() => Gui.Menu(form, "mnuFileSaveAs"), dlg =>
+            {
+                dlg.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = file;
+                dlg.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+            });
+            UserAudit.AuditDataSet saved = new UserAudit.AuditDataSet();
+            saved.ReadXml(file);
+            File.Delete(file);
+            Assert.Equal(Seeded, saved.Users.Rows.Cast<DataRow>().Select(r => (string)r["Name"]));
+            Gui.Menu(form, "mnuEditCopy");
+            string[] lines = Clipboard.GetText().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(4, lines.Length);
+            Assert.StartsWith("jdoe,John Doe,", lines[1]);
+        }
+
+        [Fact]
+        public void StatusBarShowsTheRights()
+        {
+            Assert.Equal(quarenix.Service.AccessRights.IsLocalAdmin() ? "Yes" : "No", Status("tslAdmin"));
+            Assert.Equal("No", Status("tslDomainAdmin"));
+        }
+    }
+
+    public class UserAuditProgramTests
+    {
+        private static void Run(params string[] args)
+        {
+            typeof(UserAudit.UserQuery).Assembly.EntryPoint.Invoke(null, new object[] { args });
+        }
+
+        [Fact]
+        public void NoWindowAuditWritesTheUsers()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "useraudit-nui.xml");
+            File.Delete(file);
+            Run("nui", "dom:localhost", "usr:Administrator", "pwd:Admin#1", "xml:" + file);
+            UserAudit.AuditDataSet users = new UserAudit.AuditDataSet();
+            users.ReadXml(file);
+            Assert.Equal(4, users.Users.Rows.Count);
+            Run("nui", "dom:localhost", "usr:Administrator", "pwd:wrong", "xml:" + file);
+            users = new UserAudit.AuditDataSet();
+            users.ReadXml(file);
+            File.Delete(file);
+            Assert.Equal(0, users.Users.Rows.Count);
+        }
+    }
+}
