@@ -53,15 +53,9 @@ namespace Tests
             Assert.True(File.Exists(xml));
         }
 
-        internal static DateTime StoredQueryDate()
+        private static DateTime StoredQueryDate()
         {
-            DatabaseConnection db = new DatabaseConnection();
-            db.Connect();
-            System.Data.Common.DbCommand command = db.GetAdapter().SelectCommand;
-            command.CommandText = "SELECT QueryDate FROM Main WHERE ID = '" + QueryTests.LocalId + "'";
-            System.Data.DataTable table = db.FetchDataTable(System.Data.CommandType.Text, command);
-            db.Disconnect();
-            return table.Rows.Count == 0 ? DateTime.MinValue : (DateTime)table.Rows[0][0];
+            return (DateTime)(Gui.Scalar("SELECT QueryDate FROM Main WHERE ID = '" + QueryTests.LocalId + "'") ?? DateTime.MinValue);
         }
     }
 

@@ -124,6 +124,29 @@ namespace Tests
             item.PerformClick();
         }
 
+        /// <summary>Runs <paramref name="call"/>, which shows a save dialog, and saves to the file.</summary>
+        public static void SaveAs(Action call, string file)
+        {
+            Modal<Form>(call, dlg =>
+            {
+                // Mono's file dialog: the file name box is the upper of its two plain combo boxes
+                dlg.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = file;
+                dlg.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+            });
+        }
+
+        /// <summary>The first value that the inventory database answers the query with, or null.</summary>
+        public static object Scalar(string sql)
+        {
+            quarenix.SystemInfo.DatabaseConnection db = new quarenix.SystemInfo.DatabaseConnection();
+            db.Connect();
+            System.Data.Common.DbCommand command = db.GetAdapter().SelectCommand;
+            command.CommandText = sql;
+            System.Data.DataTable table = db.FetchDataTable(System.Data.CommandType.Text, command);
+            db.Disconnect();
+            return table.Rows.Count == 0 ? null : table.Rows[0][0];
+        }
+
         public static void Click(Control parent, string name)
         {
             Control<Button>(parent, name).PerformClick();

@@ -157,13 +157,7 @@ namespace Tests
 
         private static int Count(string sql)
         {
-            DatabaseConnection db = new DatabaseConnection();
-            db.Connect();
-            System.Data.Common.DbCommand command = db.GetAdapter().SelectCommand;
-            command.CommandText = sql;
-            int count = Convert.ToInt32(db.FetchDataTable(CommandType.Text, command).Rows[0][0]);
-            db.Disconnect();
-            return count;
+            return Convert.ToInt32(Gui.Scalar(sql));
         }
 
         [Fact]

@@ -117,12 +117,7 @@ namespace Tests
             string file = Path.Combine(Path.GetTempPath(), "reporter-results.xml");
             File.Delete(file);
             Choose("lsbReports", "Operating systems");
-            Gui.Modal<Form>(() => Gui.Menu(form, "mnuFileSaveResults"), dlg =>
-            {
-                // Mono's file dialog: the file name box is the upper of its two plain combo boxes
-                dlg.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = file;
-                dlg.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-            });
+            Gui.SaveAs(() => Gui.Menu(form, "mnuFileSaveResults"), file);
             DataSet saved = new DataSet();
             saved.ReadXml(file);
             File.Delete(file);

@@ -113,11 +113,7 @@ namespace Tests
             AuditNewDomain("localhost");
             string file = Path.Combine(Path.GetTempPath(), "useraudit-test.xml");
             File.Delete(file);
-            Gui.Modal<Form>(() => Gui.Menu(form, "mnuFileSaveAs"), dlg =>
-            {
-                dlg.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = file;
-                dlg.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-            });
+            Gui.SaveAs(() => Gui.Menu(form, "mnuFileSaveAs"), file);
             UserAudit.AuditDataSet saved = new UserAudit.AuditDataSet();
             saved.ReadXml(file);
             File.Delete(file);
