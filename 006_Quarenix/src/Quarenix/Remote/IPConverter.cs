@@ -94,7 +94,10 @@ namespace quarenix.Remote
 			return addresses;
 		}
 
-		private static bool TryParse(string text, out uint address)
+		/// <summary>
+		/// An IPv4 address in dotted form as a number, its first octet highest.
+		/// </summary>
+		internal static bool TryParse(string text, out uint address)
 		{
 			IPAddress ip;
 			address = 0;

@@ -1,7 +1,5 @@
 using System;
 using System.Globalization;
-using System.Net;
-using System.Net.Sockets;
 
 namespace quarenix.Remote
 {
@@ -14,11 +12,10 @@ namespace quarenix.Remote
 		/// </summary>
 		public static string FormatIP(string address)
 		{
-			IPAddress ip;
-			if (address == null || address.Trim().Split('.').Length != 4 || !IPAddress.TryParse(address.Trim(), out ip) || ip.AddressFamily != AddressFamily.InterNetwork)
+			uint ip;
+			if (address == null || !IPConverter.TryParse(address, out ip))
 				return String.Empty;
-			byte[] octets = ip.GetAddressBytes();
-			return String.Format(CultureInfo.InvariantCulture, "{0:000}.{1:000}.{2:000}.{3:000}", octets[0], octets[1], octets[2], octets[3]);
+			return String.Format(CultureInfo.InvariantCulture, "{0:000}.{1:000}.{2:000}.{3:000}", ip >> 24, (ip >> 16) & 255, (ip >> 8) & 255, ip & 255);
 		}
 	}
 }
