@@ -25,12 +25,13 @@ namespace Tests
 
         /// <summary>
         /// Settings are kept per entry assembly, so every test runs with this assembly as the entry
-        /// from the start, as a program's process has it.
+        /// from the start, as a program's process has it. A domain made to run a program is left to it.
         /// </summary>
         [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void Start()
         {
-            Gui.AsProgram();
+            if (AppDomain.CurrentDomain.GetData(SettingsTests.Program) == null)
+                Gui.AsProgram();
         }
     }
 

@@ -99,7 +99,7 @@ namespace Tests
         }
 
         [Fact]
-        public void FeaturesFollowTheButtonsAndOKStoresTheProvider()
+        public void FeaturesFollowTheButtonsAndOKStoresTheDatabase()
         {
             using (OptionsForm form = new OptionsForm())
             {
@@ -121,8 +121,10 @@ namespace Tests
                 Assert.Equal(".NET Data Provider for PostgreSQL", providers.Text);
                 tabs.SelectedIndex = 0;
                 providers.Text = CommonDB.GetNameFromFactory("System.Data.SqlClient");
+                Gui.Control<TextBox>(form, "txtConnectString").Text = "Host=elsewhere";
                 Gui.Click(form, "cmdOK");
                 Assert.Equal("System.Data.SqlClient", Settings.Default.DatabaseProviderType);
+                Assert.Equal("Host=elsewhere", Settings.Default.DatabaseConnectString);
             }
         }
     }

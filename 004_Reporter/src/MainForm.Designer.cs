@@ -482,7 +482,8 @@ namespace Reporter
             // 
             // MainForm
             // 
-            this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = global::Reporter.Properties.Settings.Default.MainWindowSize;
             this.Controls.Add(this.tscMain);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::Reporter.Properties.Settings.Default, "MainWindowLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));

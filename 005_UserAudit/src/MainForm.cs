@@ -351,7 +351,8 @@ namespace UserAudit
       // 
       // MainForm
       // 
-      this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+      this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+      this.AutoScaleMode = AutoScaleMode.Font;
       this.ClientSize = global::UserAudit.Properties.Settings.Default.MainWindowSize;
       this.Controls.Add(this.tscMain);
       this.DataBindings.Add(new Binding("Location", global::UserAudit.Properties.Settings.Default, "MainWindowLocation", true, DataSourceUpdateMode.OnPropertyChanged));

@@ -188,6 +188,7 @@ namespace quarenix.SystemInfo
             // 
             // txtConnectString
             // 
+            this.txtConnectString.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::quarenix.SystemInfo.Properties.Settings.Default, "DatabaseConnectString", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtConnectString.Location = new System.Drawing.Point(120, 45);
             this.txtConnectString.Name = "txtConnectString";
             this.txtConnectString.Size = new System.Drawing.Size(350, 20);

@@ -1,0 +1,67 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    public class SettingsTests
+    {
+        public const string Program = "program";
+
+        /// <summary>Runs a program in a domain of its own, with its own App.config, as its process would.</summary>
+        public class Start : MarshalByRefObject
+        {
+            /// <summary>Once the window is open, reads the setting, sets it to the value or back to its default, and closes.</summary>
+            public object Run(string exe, string type, string name, object value)
+            {
+                object found = null;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    timer.Stop();
+                    ApplicationSettingsBase settings = (ApplicationSettingsBase)Type.GetType(type, true).GetProperty("Default").GetValue(null, null);
+                    found = settings[name];
+                    if (value != null)
+                        settings[name] = value;
+                    else
+                        settings.Reset();
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                        form.Close();
+                };
+                timer.Start();
+                // The program saves its settings when its window closes
+                AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe));
+                return found;
+            }
+        }
+
+        private static object Run(string exe, string type, string name, object value)
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain domain = AppDomain.CreateDomain(exe, null, new AppDomainSetup { ApplicationBase = folder, ConfigurationFile = Path.Combine(folder, exe + ".config") });
+            domain.SetData(Program, exe);
+            try
+            {
+                return ((Start)domain.CreateInstanceAndUnwrap(typeof(Start).Assembly.FullName, typeof(Start).FullName)).Run(exe, type, name, value);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        [Theory]
+        [InlineData("Collector.exe", "Collector.Properties.Settings, Collector", "DefaultDomain", "localhost")]
+        [InlineData("SYDELOR.exe", "SYDELOR.Properties.Settings, SYDELOR", "RefreshInterval", 2000)]
+        [InlineData("Reporter.exe", "Reporter.Properties.Settings, Reporter", "SortReports", true)]
+        [InlineData("UserAudit.exe", "UserAudit.Properties.Settings, UserAudit", "DefaultDomain", "localhost")]
+        public void ProgramKeepsASettingAcrossRestarts(string exe, string type, string name, object value)
+        {
+            Run(exe, type, name, value);
+            Assert.Equal(value, Run(exe, type, name, null));
+        }
+    }
+}
