@@ -138,6 +138,18 @@ namespace Tests
         }
 
         [Fact]
+        public void FileThatIsNotXmlLeavesTheOpenInventory()
+        {
+            string title = form.Text;
+            string bad = Path.GetTempFileName();
+            File.WriteAllText(bad, "not xml");
+            Assert.Throws<System.Xml.XmlException>(() => form.OpenInventory(bad));
+            File.Delete(bad);
+            Assert.Equal(title, form.Text);
+            Assert.Equal("3", Text(View("nodMaMachine"), "txtMaMachineNumUsers"));
+        }
+
+        [Fact]
         public void RecoveryConfigurationShowsItsFlags()
         {
             Control view = View("nodOsRecoveryConfig");

@@ -171,6 +171,8 @@ namespace Tests
         [Fact]
         public void BytesPickTheLargestUnit()
         {
+            Assert.Equal("1024 B", quarenix.Service.PrettyPrint.Bytes(1024));
+            Assert.Equal("1 kB", quarenix.Service.PrettyPrint.Bytes(1025));
             Assert.Equal(string.Format("{0:##.##} kB", 1.5m), quarenix.Service.PrettyPrint.Bytes(1536));
             Assert.Equal(string.Format("{0:##.##} GB", 2m), quarenix.Service.PrettyPrint.Kilobytes(2 * 1024 * 1024 + 1));
             Assert.Equal("0 B", quarenix.Service.PrettyPrint.Bytes(0));

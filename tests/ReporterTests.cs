@@ -153,8 +153,10 @@ namespace Tests
             Gui.Modal<Reporter.ReportEditForm>(() => Gui.Menu(form, "mnuEditReportsEdit"), dlg =>
             {
                 Gui.Control<TextBox>(dlg, "txtName").Text = "Not kept";
+                Gui.Control<ComboBox>(dlg, "cmbCategory").SelectedIndex = 1;
                 Gui.Click(dlg, "cmdCancel");
             });
+            Assert.Equal(0, List("lsbCategories").SelectedIndex);
             Gui.Modal<quarenix.InputForm>(() => Choose("lsbReports", "Machine by name"), dlg =>
             {
                 dlg.Input = "LOCALHOST";
@@ -174,6 +176,24 @@ namespace Tests
             Assert.Equal(new[] { "Every machine", "Operating systems" }, Names("lsbReports"));
             Choose("lsbCategories", "Security");
             Assert.Equal(new[] { "Administrators" }, Names("lsbReports"));
+        }
+
+        [Fact]
+        public void ReportsStayWithTheirCategoryWhenAnotherIsDeleted()
+        {
+            Choose("lsbCategories", "Software");
+            Gui.Menu(form, "mnuEditCategoriesDelete");
+            Choose("lsbCategories", "Network");
+            Assert.Equal(new[] { "IP addresses" }, Names("lsbReports"));
+            Gui.Modal<Reporter.ReportEditForm>(() => Gui.Menu(form, "mnuEditReportsNew"), dlg =>
+            {
+                Gui.Control<TextBox>(dlg, "txtName").Text = "Shares";
+                Gui.Control<TextBox>(dlg, "txtCommand").Text = "SELECT ID FROM Shares";
+                Gui.Click(dlg, "cmdOK");
+            });
+            Restart();
+            Choose("lsbCategories", "Network");
+            Assert.Equal(new[] { "IP addresses", "Shares" }, Names("lsbReports"));
         }
 
         [Fact]

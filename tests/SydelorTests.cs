@@ -99,12 +99,16 @@ namespace Tests
             Assert.Equal("Stopped", Control<ListView>("lvwServices").Items["Spooler"].SubItems[2].Text);
             Gui.Click(form, "cmdStartService");
             Assert.Equal("Service started successfully", LastStatus());
-            Control<ComboBox>("cmdServiceStartMode").Text = "Manual";
-            Gui.Click(form, "cmdServiceChangeMode");
-            Gui.Click(form, "cmdRefreshServices");
-            ListViewItem spooler = Control<ListView>("lvwServices").Items["Spooler"];
-            Assert.Equal("Running", spooler.SubItems[2].Text);
-            Assert.Equal("Manual", spooler.SubItems[1].Text);
+            foreach (string mode in new[] { "Manual", "Auto" })
+            {
+                Control<ComboBox>("cmdServiceStartMode").Text = mode;
+                Gui.Click(form, "cmdServiceChangeMode");
+                Assert.Equal("Service changed successfully", LastStatus());
+                Gui.Click(form, "cmdRefreshServices");
+                ListViewItem spooler = Control<ListView>("lvwServices").Items["Spooler"];
+                Assert.Equal("Running", spooler.SubItems[2].Text);
+                Assert.Equal(mode, spooler.SubItems[1].Text);
+            }
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -66,10 +67,10 @@ namespace Tests
             Assert.Equal(Seeded, Column(0));
             ListViewItem admin = Results().Items[0];
             Assert.Equal("Domain Administrator", admin.SubItems[1].Text);
-            Assert.Equal(new DateTime(2020, 1, 6, 8, 15, 0).ToString(), admin.SubItems[2].Text);
-            Assert.Equal(quarenix.Service.DateTimeConvert.TicksToDate(133500000000000000).ToString(), admin.SubItems[6].Text);
+            Assert.Equal(new DateTime(2020, 1, 6, 8, 15, 0, DateTimeKind.Utc).ToLocalTime().ToString(), admin.SubItems[2].Text);
+            Assert.Equal(new DateTime(2024, 1, 17, 21, 20, 0, DateTimeKind.Utc).ToLocalTime().ToString(), admin.SubItems[6].Text);
             Assert.Equal("152", admin.SubItems[7].Text);
-            Assert.Equal("Domain Admins, Domain Users", admin.SubItems[9].Text);
+            Assert.Equal("Domain Admins; Domain Users", admin.SubItems[9].Text);
             ListViewItem never = Results().Items[3];
             Assert.Equal(new[] { "", "", "0", "" }, new[] { never.SubItems[4].Text, never.SubItems[6].Text, never.SubItems[7].Text, never.SubItems[8].Text });
             Assert.StartsWith("Done", Status());
@@ -92,6 +93,10 @@ namespace Tests
             EnterCredentials("CN=Administrator,CN=Users,DC=localhost", "wrong");
             Gui.Menu(form, "mnuToolsAudit");
             Assert.StartsWith("Audit of localhost failed: ", Status());
+            // The window and Copy still agree on the last audit that read the domain
+            Assert.Equal(Seeded, Column(0));
+            Gui.Menu(form, "mnuEditCopy");
+            Assert.Equal(Seeded, Clipboard.GetText().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Split(',')[0]));
             AuditNewDomain("nowhere.invalid");
             Assert.StartsWith("Audit of nowhere.invalid failed: ", Status());
         }
@@ -122,21 +127,27 @@ namespace Tests
             string[] lines = Clipboard.GetText().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(4, lines.Length);
             Assert.StartsWith("jdoe,John Doe,", lines[1]);
+            // Each of the ten columns is followed by one comma
+            Assert.All(lines, line => Assert.Equal(11, line.Split(',').Length));
         }
 
         [Fact]
         public void StatusBarShowsTheRights()
         {
-            Assert.Equal(quarenix.Service.AccessRights.IsLocalAdmin() ? "Yes" : "No", Status("tslAdmin"));
+            Assert.Equal(Environment.UserName == "root" ? "Yes" : "No", Status("tslAdmin"));
             Assert.Equal("No", Status("tslDomainAdmin"));
         }
     }
 
     public class UserAuditProgramTests
     {
+        /// <summary>Runs the program as a process of its own, in a time zone an hour off UTC.</summary>
         private static void Run(params string[] args)
         {
-            typeof(UserAudit.UserQuery).Assembly.EntryPoint.Invoke(null, new object[] { args });
+            ProcessStartInfo start = new ProcessStartInfo("mono", "UserAudit.exe " + string.Join(" ", args)) { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory };
+            start.EnvironmentVariables["TZ"] = "Europe/Berlin";
+            using (Process program = Process.Start(start))
+                program.WaitForExit();
         }
 
         [Fact]
@@ -148,6 +159,9 @@ namespace Tests
             UserAudit.AuditDataSet users = new UserAudit.AuditDataSet();
             users.ReadXml(file);
             Assert.Equal(4, users.Users.Rows.Count);
+            // Every date is written in local time and reads back as the seed's UTC value
+            DateTime[] seed = { new DateTime(2020, 1, 6, 8, 15, 0), new DateTime(2024, 3, 1, 12, 0, 0), new DateTime(2023, 12, 25, 17, 46, 40), new DateTime(2024, 1, 17, 21, 20, 0), new DateTime(2024, 1, 6, 7, 33, 20) };
+            Assert.Equal(seed.Select(d => DateTime.SpecifyKind(d, DateTimeKind.Utc).ToLocalTime()), new[] { "Created", "LastChanged", "LastPwdChange", "LastLogon", "LastBadPwd" }.Select(c => (DateTime)users.Users.Rows[0][c]));
             Run("nui", "dom:localhost", "usr:Administrator", "pwd:wrong", "xml:" + file);
             users = new UserAudit.AuditDataSet();
             users.ReadXml(file);

@@ -41,8 +41,10 @@ namespace Egoist
 
         internal void OpenInventory(string fileName)
         {
-            inventory = new InventoryDataSet();
-            inventory.ReadXml(fileName);
+            // The open inventory stays until the new file has been read.
+            InventoryDataSet opened = new InventoryDataSet();
+            opened.ReadXml(fileName);
+            inventory = opened;
             this.Text = Application.ProductName + " - " + Path.GetFileName(fileName);
             ShowView(tvwViews.SelectedNode);
         }

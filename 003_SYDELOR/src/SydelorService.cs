@@ -108,13 +108,13 @@ namespace SYDELOR
         }
 
         /// <summary>
-        /// startMode is passed through as given, such as "Automatic", "Manual" or "Disabled"; the
-        /// returned code tells whether the service accepted it.
+        /// startMode is a mode as StartMode reports it, such as "Auto", "Manual" or "Disabled"; WMI
+        /// takes "Automatic" for "Auto". The returned code tells whether the service accepted it.
         /// </summary>
         public int ChangeStartMode(string startMode)
         {
             ManagementBaseObject inParams = mgmtobject.GetMethodParameters("ChangeStartMode");
-            inParams["StartMode"] = startMode;
+            inParams["StartMode"] = startMode == "Auto" ? "Automatic" : startMode;
 
             ManagementBaseObject outParams = mgmtobject.InvokeMethod("ChangeStartMode", inParams, null);
             return Convert.ToInt32(outParams["ReturnValue"].ToString(), CultureInfo.InvariantCulture);

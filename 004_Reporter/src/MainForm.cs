@@ -162,7 +162,7 @@ namespace Reporter
             enumerator = (ListBox)sender;
 
             if (enumerator.SelectedIndex >= 0)
-                ReportsBindingSource.Filter = "CategoryID=" + enumerator.SelectedIndex;
+                ReportsBindingSource.Filter = "CategoryID=" + ((DataRowView)enumerator.SelectedItem)["ID"];
         }
 
         private void lsbReports_MouseDoubleClick(object sender, MouseEventArgs e)

@@ -10,6 +10,8 @@ namespace Reporter
     {
         private ReportDataSet.ReportsRow editedData;
 
+        private BindingSource categoryData;
+
         public ReportEditForm()
         {
             InitializeComponent();
@@ -27,23 +29,30 @@ namespace Reporter
         }
 
         /// <summary>
-        /// The categories to choose from; a report's CategoryID is its category's position, as
-        /// the main window's category list filters by.
+        /// The categories to choose from; a report's CategoryID is its category's ID, as the main
+        /// window's category list filters by. The list here has a position of its own, so choosing
+        /// a category leaves the main window's selection alone.
         /// </summary>
         public BindingSource CategoryData
         {
-            get { return (BindingSource)cmbCategory.DataSource; }
+            get { return categoryData; }
             set
             {
-                cmbCategory.DataSource = value;
+                categoryData = value;
+                cmbCategory.DataSource = value.List;
                 cmbCategory.DisplayMember = "Name";
+                cmbCategory.ValueMember = "ID";
             }
         }
 
         private void frmReportEdit_Load(object sender, EventArgs e)
         {
-            if (CategoryData != null)
-                cmbCategory.SelectedIndex = editedData.IsNull("CategoryID") ? CategoryData.Position : editedData.CategoryID;
+            if (CategoryData == null)
+                return;
+            if (editedData.IsNull("CategoryID"))
+                cmbCategory.SelectedIndex = CategoryData.Position;
+            else
+                cmbCategory.SelectedValue = editedData.CategoryID;
         }
 
         private void cmdOK_Click(object sender, EventArgs e)
@@ -51,7 +60,7 @@ namespace Reporter
             editedData.Name = txtName.Text;
             editedData.Command = txtCommand.Text;
             if (cmbCategory.SelectedIndex >= 0)
-                editedData.CategoryID = cmbCategory.SelectedIndex;
+                editedData.CategoryID = (int)cmbCategory.SelectedValue;
         }
     }
 }

@@ -39,18 +39,20 @@ namespace UserAudit
 
     /// <summary>
     /// Replaces the result with the domain's accounts, bound with the credentials when a user
-    /// is given. False, with a status that says why, when the domain cannot be read.
+    /// is given. False, with a status that says why, when the domain cannot be read; the previous
+    /// result then stays.
     /// </summary>
     public bool ExecuteAudit(string domain, string user, string password)
     {
-      result.Users.Clear();
       OnStatusChanged("Connecting to " + domain);
       try
       {
         using (DirectoryEntry root = DirectoryLogon.Open("LDAP://" + domain + "/" + IPConverter.DomainToDN(domain), user, password))
         using (DirectorySearcher searcher = new DirectorySearcher(root, "(&(objectClass=user)(!(objectClass=computer)))", attributes))
         {
-          foreach (SearchResult account in searcher.FindAll())
+          SearchResultCollection accounts = searcher.FindAll();
+          result.Users.Clear();
+          foreach (SearchResult account in accounts)
           {
             OnStatusChanged("Reading " + Value(account, "sAMAccountName"));
             AddUser(account);
@@ -78,11 +80,12 @@ namespace UserAudit
       DateTime? pwdLastSet = FileTime(Value(account, "pwdLastSet"));
       SetDate(row, "LastPwdChange", pwdLastSet);
       if (pwdLastSet.HasValue)
-        row.PwdAge = (DateTime.UtcNow - pwdLastSet.Value).Days;
+        row.PwdAge = (DateTime.Now - pwdLastSet.Value).Days;
       SetDate(row, "LastLogon", FileTime(Value(account, "lastLogon")));
       row.LogonCount = Convert.ToInt32(Value(account, "logonCount") ?? 0, CultureInfo.InvariantCulture);
       SetDate(row, "LastBadPwd", FileTime(Value(account, "badPasswordTime")));
-      // Groups are listed by name: "CN=Domain Users,CN=Users,DC=x" gives "Domain Users".
+      // Groups are listed by name: "CN=Domain Users,CN=Users,DC=x" gives "Domain Users". They are
+      // joined without a comma, so a copied line keeps one field per column.
       ResultPropertyValueCollection memberOf = account.Properties["memberOf"];
       string[] groups = new string[memberOf == null ? 0 : memberOf.Count];
       for (int i = 0; i < groups.Length; i++)
@@ -90,7 +93,7 @@ namespace UserAudit
         string dn = (string)memberOf[i];
         groups[i] = dn.Substring(3, (dn + ",").IndexOf(',') - 3);
       }
-      row.MemberOf = String.Join(", ", groups);
+      row.MemberOf = String.Join("; ", groups);
       result.Users.AddUsersRow(row);
     }
 
@@ -111,12 +114,12 @@ namespace UserAudit
     }
 
     /// <summary>
-    /// A count of 100 ns since 1601 (UTC); 0 means never.
+    /// A count of 100 ns since 1601 (UTC), given in local time as the other dates are; 0 means never.
     /// </summary>
     private static DateTime? FileTime(object value)
     {
       long ticks = Convert.ToInt64(value ?? 0, CultureInfo.InvariantCulture);
-      return ticks > 0 ? DateTimeConvert.TicksToDate(ticks) : (DateTime?)null;
+      return ticks > 0 ? DateTimeConvert.TicksToDate(ticks).ToLocalTime() : (DateTime?)null;
     }
 
     /// <summary>

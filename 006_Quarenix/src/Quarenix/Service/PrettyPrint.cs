@@ -20,7 +20,8 @@ namespace quarenix.Service
     {
       // Units run from largest to smallest so the first divisor the value exceeds picks the unit.
       string[] qualifier = { "PB", "TB", "GB", "MB", "kB", "B" };
-      var size = (decimal)Math.Pow(1024, qualifier.Length - 1);
+      // Through long, as a double turned into a decimal keeps only 15 digits of 1024^5.
+      var size = (decimal)(long)Math.Pow(1024, qualifier.Length - 1);
 
       foreach (string name in qualifier)
       {
