@@ -35,6 +35,7 @@ namespace Tests
             InventoryDataSet ds = new InventoryDataSet();
             ds.ReadXml(xml);
             Assert.All(ds.Tables.Cast<System.Data.DataTable>(), table => Assert.NotEqual(0, table.Rows.Count));
+            Assert.All(ds.Tables.Cast<System.Data.DataTable>().SelectMany(t => t.Rows.Cast<System.Data.DataRow>()), row => Assert.Equal(QueryTests.LocalId, row["ID"]));
             Assert.Equal(stored, StoredQueryDate());
         }
 
@@ -140,13 +141,15 @@ namespace Tests
         public void OptionsAndAboutOpen()
         {
             Gui.Modal<quarenix.SystemInfo.OptionsForm>(() => Menu("mnuToolsOptions"), dlg => Gui.Click(dlg, "cmdCancel"));
-            string product = null;
+            string product = null, version = null;
             Gui.Modal<quarenix.AboutForm>(() => Menu("mnuHelpAbout"), dlg =>
             {
                 product = Gui.Control<Label>(dlg, "lblProductName").Text;
+                version = Gui.Control<Label>(dlg, "lblVersion").Text;
                 dlg.Close();
             });
             Assert.Equal(Application.ProductName, product);
+            Assert.Equal("Version " + System.Reflection.Assembly.GetEntryAssembly().GetName().Version, version);
         }
     }
 }

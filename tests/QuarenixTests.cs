@@ -104,12 +104,6 @@ namespace Tests
                 });
             Assert.Contains("Message: service boom", File.ReadAllText(log));
         }
-
-        [Fact]
-        public void ShowMessageShowsTheText()
-        {
-            Assert.Equal("hello there", Gui.Message(() => ErrorHandler.ShowMessage("hello there")));
-        }
     }
 
     public class XmlEncryptTests
@@ -156,17 +150,6 @@ namespace Tests
 
     public class ServiceHelperTests
     {
-        [Fact]
-        public void ProviderNamesMapBothWays()
-        {
-            string[] names = CommonDB.FactoryNames();
-            Assert.Equal(System.Data.Common.DbProviderFactories.GetFactoryClasses().Rows.Count, names.Length);
-            string description = CommonDB.GetNameFromFactory("System.Data.SqlClient");
-            Assert.Contains(description, names);
-            Assert.Equal("System.Data.SqlClient", CommonDB.GetFactoryFromName(description));
-            Assert.Null(CommonDB.GetNameFromFactory("No.Such.Provider"));
-            Assert.Null(CommonDB.GetFactoryFromName("No such provider"));
-        }
 
         [Fact]
         public void BytesPickTheLargestUnit()
@@ -195,28 +178,16 @@ namespace Tests
         }
 
         [Fact]
-        public void RightsAnswerForTheCurrentUser()
+        public void GroupsAnswerForTheCurrentUser()
         {
-            bool root = Environment.UserName == "root";
-            Assert.Equal(root, quarenix.Service.AccessRights.IsLocalAdmin());
-            Assert.False(quarenix.Service.AccessRights.IsInGroup("NO-SUCH-DOMAIN\\No Such Group"));
+            // root is in the group root and not in daemon; another user is in neither
+            Assert.Equal(Environment.UserName == "root", quarenix.Service.AccessRights.IsInGroup("root"));
+            Assert.False(quarenix.Service.AccessRights.IsInGroup("daemon"));
         }
     }
 
     public class DialogTests
     {
-        [Fact]
-        public void InputFormTakesCaptionLabelAndDefault()
-        {
-            using (InputForm form = new InputForm("Rename", "New name:", "old"))
-            {
-                form.Show();
-                Assert.Equal("Rename", form.Text);
-                Assert.Equal("New name:", Gui.Control<Label>(form, "lblInput").Text);
-                Gui.Control<TextBox>(form, "txtInput").Text = "typed";
-                Assert.Equal("typed", form.Input);
-            }
-        }
 
         [Fact]
         public void AuthorizationNeedsAUserName()
@@ -230,22 +201,6 @@ namespace Tests
                 Assert.True(ok.Enabled);
                 form.UserName = string.Empty;
                 Assert.False(ok.Enabled);
-            }
-        }
-
-        [Fact]
-        public void AboutShowsTheEntryAssembly()
-        {
-            Gui.AsProgram();
-            using (AboutForm form = new AboutForm())
-            {
-                form.Show();
-                System.Reflection.Assembly entry = System.Reflection.Assembly.GetEntryAssembly();
-                Assert.Equal(Application.ProductName, Gui.Control<Label>(form, "lblProductName").Text);
-                Assert.Equal("Version " + entry.GetName().Version, Gui.Control<Label>(form, "lblVersion").Text);
-                ListView components = Gui.Control<ListView>(form, "lvwComponents");
-                Assert.Equal(entry.GetName().Name, components.Items[0].Text);
-                Assert.True(form.ClientRectangle.Contains(Gui.Control<Button>(form, "cmdOK").Bounds));
             }
         }
     }

@@ -42,27 +42,6 @@ namespace Tests
         }
 
         [Fact]
-        public void AuditOfThisMachineReportsEverySectionAndWritesTheXml()
-        {
-            string xml = Path.GetTempFileName();
-            Audit audit = new Audit("localhost", true, xml);
-            Assert.Equal(new[] { "Start:Initialize", "Progress:Connect", "Progress:Identify", "GotDataId:" + LocalId, "Progress:Get AntiVirus" }, audit.Status.Take(5));
-            Assert.Equal(37 + 4, audit.Status.Count);
-            Assert.Equal("Progress:Get Updates", audit.Status.Last());
-            Assert.Empty(audit.Errors);
-            InventoryDataSet ds = audit.Result;
-            foreach (DataTable table in ds.Tables)
-            {
-                Assert.True(table.Rows.Count > 0, table.TableName + " is empty");
-                Assert.All(table.Rows.Cast<DataRow>(), row => Assert.Equal(LocalId, row["ID"]));
-            }
-            InventoryDataSet back = new InventoryDataSet();
-            back.ReadXml(xml);
-            File.Delete(xml);
-            Assert.Equal(ds.Software.Rows.Count, back.Software.Rows.Count);
-        }
-
-        [Fact]
         public void AuditValuesComeFromTheMachine()
         {
             InventoryDataSet ds = new Audit("localhost").Result;
@@ -116,9 +95,9 @@ namespace Tests
             Settings.Default.FeatureUpdates = false;
             InventoryDataSet ds = new Audit("localhost").Result;
             Assert.Equal(new[] { "Application", "System" }, ds.EventLogs.Rows.Cast<InventoryDataSet.EventLogsRow>().Select(e => e.LogFile));
-            // The products from WMI; SYDELOR's uninstall test may have taken a third one away
+            // The products from WMI, less the one that SYDELOR's uninstall test takes away before or after this test
             Assert.Equal(new[] { "Archive Tool 19.00:19.00.00.0", "Office Viewer:2.4.1" },
-                ds.Software.Rows.Cast<InventoryDataSet.SoftwareRow>().Select(s => s.ProductName + ":" + s.Version).Take(2));
+                ds.Software.Rows.Cast<InventoryDataSet.SoftwareRow>().Where(s => s.ProductName != "Runtime Library 2015").Select(s => s.ProductName + ":" + s.Version));
             Assert.Equal(0, ds.Updates.Rows.Count);
         }
 

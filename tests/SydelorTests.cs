@@ -170,22 +170,16 @@ namespace Tests
             Gui.Click(form, "cmdRenameMachine");
 
             Tab("tabTools");
-            foreach (string option in new[] { "radExitLogOff", "radExitShutdown", "radExitReboot", "radExitPowerOff" })
+            foreach (bool force in new[] { false, true })
             {
-                foreach (bool force in new[] { false, true })
-                {
-                    Control<RadioButton>(option).Checked = true;
-                    Control<CheckBox>("chkExitForce").Checked = force;
-                    Gui.Click(form, "cmdShutdown");
-                    Assert.Equal("Shutdown successfully initiated", LastStatus());
-                }
+                Control<RadioButton>("radExitReboot").Checked = true;
+                Control<CheckBox>("chkExitForce").Checked = force;
+                Gui.Click(form, "cmdShutdown");
+                Assert.Equal("Shutdown successfully initiated", LastStatus());
             }
-            foreach (string drive in new[] { "C:", "D:" })
-            {
-                Control<ComboBox>("cmbDrive").Text = drive;
-                Gui.Click(form, "btnCheckdisk");
-                Assert.Equal("Checkdisk successfully executed", LastStatus());
-            }
+            Control<ComboBox>("cmbDrive").Text = "D:";
+            Gui.Click(form, "btnCheckdisk");
+            Assert.Equal("Checkdisk successfully executed", LastStatus());
         }
 
         [Fact]

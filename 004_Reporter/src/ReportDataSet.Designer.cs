@@ -102,8 +102,6 @@ namespace Reporter {
                                 this.columnID}, true));
                 this.columnID.AutoIncrement = true;
                 this.columnID.AutoIncrementSeed = 0;
-                this.columnID.AutoIncrement = true;
-                this.columnID.AutoIncrementSeed = 0;
                 this.columnID.AllowDBNull = false;
                 this.columnName.MaxLength = 100;
             }
@@ -128,20 +126,6 @@ namespace Reporter {
             internal CategoriesRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCategories = ((CategoriesDataTable)(this.Table));
-            }
-            
-            public int ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableCategories.IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'Categories\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCategories.IDColumn] = value;
-                }
             }
             
             public string Name {
@@ -236,8 +220,6 @@ namespace Reporter {
                                 this.columnID}, true));
                 this.columnID.AutoIncrement = true;
                 this.columnID.AutoIncrementSeed = 0;
-                this.columnID.AutoIncrement = true;
-                this.columnID.AutoIncrementSeed = 0;
                 this.columnID.AllowDBNull = false;
                 this.columnName.MaxLength = 100;
                 this.columnCommand.MaxLength = 4000;
@@ -263,20 +245,6 @@ namespace Reporter {
             internal ReportsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableReports = ((ReportsDataTable)(this.Table));
-            }
-            
-            public int ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableReports.IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'Reports\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableReports.IDColumn] = value;
-                }
             }
             
             public string Name {
@@ -318,5 +286,5 @@ namespace Reporter {
             }
             
         }
-            }
+    }
 }

@@ -228,48 +228,6 @@ namespace UserAudit {
                 }
             }
             
-            public global::System.DateTime Created {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableUsers.CreatedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Created\' in table \'Users\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUsers.CreatedColumn] = value;
-                }
-            }
-            
-            public global::System.DateTime LastChanged {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableUsers.LastChangedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LastChanged\' in table \'Users\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUsers.LastChangedColumn] = value;
-                }
-            }
-            
-            public global::System.DateTime LastPwdChange {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableUsers.LastPwdChangeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LastPwdChange\' in table \'Users\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUsers.LastPwdChangeColumn] = value;
-                }
-            }
-            
             public int PwdAge {
                 get {
                     try {
@@ -281,20 +239,6 @@ namespace UserAudit {
                 }
                 set {
                     this[this.tableUsers.PwdAgeColumn] = value;
-                }
-            }
-            
-            public global::System.DateTime LastLogon {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableUsers.LastLogonColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LastLogon\' in table \'Users\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUsers.LastLogonColumn] = value;
                 }
             }
             
@@ -312,20 +256,6 @@ namespace UserAudit {
                 }
             }
             
-            public global::System.DateTime LastBadPwd {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableUsers.LastBadPwdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LastBadPwd\' in table \'Users\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUsers.LastBadPwdColumn] = value;
-                }
-            }
-            
             public string MemberOf {
                 get {
                     if (this.IsNull(this.tableUsers.MemberOfColumn)) {
@@ -339,5 +269,5 @@ namespace UserAudit {
             }
             
         }
-            }
+    }
 }

@@ -31,10 +31,7 @@ namespace System.Management
     {
         public InvokeMethodOptions(object context, TimeSpan timeout)
         {
-            Timeout = timeout;
         }
-
-        public TimeSpan Timeout { get; set; }
     }
 
     /// <summary>A namespace on a stand-in machine, named \\host\root\namespace.</summary>
@@ -170,7 +167,7 @@ namespace System.Management
         /// <summary>Positional form: the in-values are read from args, and the out-values are written back into it.</summary>
         public object InvokeMethod(string methodName, object[] args)
         {
-            string[] names = Repository.ParameterNames(ClassName, methodName);
+            string[] names = Repository.ParameterNames(methodName);
             ManagementBaseObject inParameters = new ManagementBaseObject();
             for (int i = 0; i < names.Length && i < args.Length; i++)
             {

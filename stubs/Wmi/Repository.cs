@@ -20,17 +20,6 @@ namespace System.Management
         private static readonly object sync = new object();
         private static XElement root;
 
-        private static readonly Dictionary<string, string[]> parameters = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase)
-        {
-            { "GetOwner", new[] { "User", "Domain" } },
-            { "Terminate", new[] { "Reason" } },
-            { "ChangeStartMode", new[] { "StartMode" } },
-            { "Rename", new[] { "Name", "Password", "UserName" } },
-            { "JoinDomainOrWorkgroup", new[] { "Name", "Password", "UserName", "AccountOU", "FJoinOptions" } },
-            { "UnjoinDomainOrWorkgroup", new[] { "Password", "UserName", "FUnjoinOptions" } },
-            { "Win32Shutdown", new[] { "Flags", "Reserved" } },
-            { "Chkdsk", new[] { "FixErrors", "VigorousIndexCheck", "SkipFolderCycle", "ForceDismount", "RecoverBadSectors", "OKToRunAtBootUp" } },
-        };
 
         private static XElement Root
         {
@@ -44,10 +33,10 @@ namespace System.Management
             }
         }
 
-        internal static string[] ParameterNames(string className, string methodName)
+        /// <summary>The parameters of a method that is invoked with an argument array: GetOwner's out-values.</summary>
+        internal static string[] ParameterNames(string methodName)
         {
-            string[] names;
-            return parameters.TryGetValue(methodName, out names) ? names : new string[0];
+            return string.Equals(methodName, "GetOwner", StringComparison.OrdinalIgnoreCase) ? new[] { "User", "Domain" } : new string[0];
         }
 
         /// <summary>The host one of whose names is given; a user name is checked with its password against the host's accounts.</summary>
@@ -95,7 +84,7 @@ namespace System.Management
                         throw new ManagementException("Invalid query ");
                     }
                 }
-                Func<ManagementBaseObject, bool> where = m.Groups[3].Success ? new Condition(m.Groups[3].Value, types).Parse() : (o => true);
+                Func<ManagementBaseObject, bool> where = m.Groups[3].Success ? Condition(m.Groups[3].Value, types) : (o => true);
 
                 List<ManagementObject> result = new List<ManagementObject>();
                 foreach (XElement instance in cls.Elements("instance"))
@@ -343,9 +332,6 @@ namespace System.Management
                 case "uint32": return uint.Parse(text, inv);
                 case "uint64": return ulong.Parse(text, inv);
                 case "sint16": return short.Parse(text, inv);
-                case "sint32": return int.Parse(text, inv);
-                case "sint64": return long.Parse(text, inv);
-                case "real64": return double.Parse(text, inv);
                 case "datetime":
                     Match m = Regex.Match(text, @"^now-(\d+)([dhm])$");
                     if (!m.Success)
@@ -358,121 +344,25 @@ namespace System.Management
             }
         }
 
-        /// <summary>A WHERE condition: comparisons joined by AND, OR, NOT and parentheses.</summary>
-        private class Condition
+        /// <summary>A WHERE condition: one property compared by = or &lt;&gt; with a quoted string, a number or a boolean.</summary>
+        private static Func<ManagementBaseObject, bool> Condition(string text, Dictionary<string, string> types)
         {
-            private readonly List<string> tokens;
-            private readonly Dictionary<string, string> types;
-            private int pos;
+            Match m = Regex.Match(text, @"^(\w+)\s*(=|<>)\s*('(?:\\.|[^'\\])*'|""(?:\\.|[^""\\])*""|\S+)$");
+            if (!m.Success || !types.ContainsKey(m.Groups[1].Value))
+                throw new ManagementException("Invalid query ");
+            string property = m.Groups[1].Value, literal = m.Groups[3].Value;
+            bool equal = m.Groups[2].Value == "=";
+            return o => o[property] != null && Matches(o[property], literal) == equal;
+        }
 
-            public Condition(string text, Dictionary<string, string> types)
-            {
-                this.types = types;
-                tokens = Regex.Matches(text, @"\s*('(?:\\.|[^'\\])*'|""(?:\\.|[^""\\])*""|<>|!=|<=|>=|[=<>()]|[^\s=<>!()]+)")
-                    .Cast<Match>().Select(m => m.Groups[1].Value).ToList();
-            }
-
-            public Func<ManagementBaseObject, bool> Parse()
-            {
-                Func<ManagementBaseObject, bool> result = Or();
-                if (pos != tokens.Count)
-                    throw new ManagementException("Invalid query ");
-                return result;
-            }
-
-            private string Next()
-            {
-                if (pos >= tokens.Count)
-                    throw new ManagementException("Invalid query ");
-                return tokens[pos++];
-            }
-
-            private bool Accept(string keyword)
-            {
-                if (pos < tokens.Count && string.Equals(tokens[pos], keyword, StringComparison.OrdinalIgnoreCase))
-                {
-                    pos++;
-                    return true;
-                }
-                return false;
-            }
-
-            private Func<ManagementBaseObject, bool> Or()
-            {
-                Func<ManagementBaseObject, bool> left = And();
-                while (Accept("OR"))
-                {
-                    Func<ManagementBaseObject, bool> a = left, b = And();
-                    left = o => a(o) || b(o);
-                }
-                return left;
-            }
-
-            private Func<ManagementBaseObject, bool> And()
-            {
-                Func<ManagementBaseObject, bool> left = Factor();
-                while (Accept("AND"))
-                {
-                    Func<ManagementBaseObject, bool> a = left, b = Factor();
-                    left = o => a(o) && b(o);
-                }
-                return left;
-            }
-
-            private Func<ManagementBaseObject, bool> Factor()
-            {
-                if (Accept("NOT"))
-                {
-                    Func<ManagementBaseObject, bool> inner = Factor();
-                    return o => !inner(o);
-                }
-                if (Accept("("))
-                {
-                    Func<ManagementBaseObject, bool> inner = Or();
-                    if (!Accept(")"))
-                        throw new ManagementException("Invalid query ");
-                    return inner;
-                }
-                string property = Next();
-                if (!types.ContainsKey(property))
-                    throw new ManagementException("Invalid query ");
-                string op = Next();
-                string literal = Next();
-                Func<int, bool> test;
-                switch (op)
-                {
-                    case "=": test = c => c == 0; break;
-                    case "<>": case "!=": test = c => c != 0; break;
-                    case "<": test = c => c < 0; break;
-                    case ">": test = c => c > 0; break;
-                    case "<=": test = c => c <= 0; break;
-                    case ">=": test = c => c >= 0; break;
-                    default: throw new ManagementException("Invalid query ");
-                }
-                return o =>
-                {
-                    int? c = Compare(o[property], literal);
-                    return c.HasValue && test(c.Value);
-                };
-            }
-
-            private static int? Compare(object value, string literal)
-            {
-                if (value == null || string.Equals(literal, "NULL", StringComparison.OrdinalIgnoreCase))
-                    return null;
-                if (literal[0] == '\'' || literal[0] == '"')
-                {
-                    string text = Regex.Replace(literal.Substring(1, literal.Length - 2), @"\\(.)", "$1");
-                    decimal number;
-                    if (!(value is string) && decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number))
-                        return Convert.ToDecimal(value, CultureInfo.InvariantCulture).CompareTo(number);
-                    return string.Compare(Convert.ToString(value, CultureInfo.InvariantCulture), text, StringComparison.OrdinalIgnoreCase);
-                }
-                bool flag;
-                if (bool.TryParse(literal, out flag))
-                    return Convert.ToBoolean(value, CultureInfo.InvariantCulture).CompareTo(flag);
-                return Convert.ToDecimal(value, CultureInfo.InvariantCulture).CompareTo(decimal.Parse(literal, NumberStyles.Any, CultureInfo.InvariantCulture));
-            }
+        private static bool Matches(object value, string literal)
+        {
+            if (literal[0] == '\'' || literal[0] == '"')
+                return string.Equals(Convert.ToString(value, CultureInfo.InvariantCulture), Regex.Replace(literal.Substring(1, literal.Length - 2), @"\\(.)", "$1"), StringComparison.OrdinalIgnoreCase);
+            bool flag;
+            if (bool.TryParse(literal, out flag))
+                return Convert.ToBoolean(value, CultureInfo.InvariantCulture) == flag;
+            return Convert.ToDecimal(value, CultureInfo.InvariantCulture) == decimal.Parse(literal, CultureInfo.InvariantCulture);
         }
     }
 }
