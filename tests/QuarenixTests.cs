@@ -150,7 +150,6 @@ namespace Tests
 
     public class ServiceHelperTests
     {
-
         [Fact]
         public void BytesPickTheLargestUnit()
         {
@@ -188,7 +187,6 @@ namespace Tests
 
     public class DialogTests
     {
-
         [Fact]
         public void AuthorizationNeedsAUserName()
         {
