@@ -41,6 +41,13 @@ namespace Tests
             return Gui.Control<StatusStrip>(form, "ssStatus").Items[name].Text;
         }
 
+        /// <summary>The lines that Edit > Copy puts on the clipboard.</summary>
+        private string[] Copy()
+        {
+            Gui.Menu(form, "mnuEditCopy");
+            return Clipboard.GetText().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
         private void AuditNewDomain(string domain)
         {
             Gui.Modal<quarenix.InputForm>(() => Gui.Menu(form, "mnuToolsAuditNewDomain"), dlg =>
@@ -95,8 +102,7 @@ namespace Tests
             Assert.StartsWith("Audit of localhost failed: ", Status());
             // The window and Copy still agree on the last audit that read the domain
             Assert.Equal(Seeded, Column(0));
-            Gui.Menu(form, "mnuEditCopy");
-            Assert.Equal(Seeded, Clipboard.GetText().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Split(',')[0]));
+            Assert.Equal(Seeded, Copy().Select(l => l.Split(',')[0]));
             AuditNewDomain("nowhere.invalid");
             Assert.StartsWith("Audit of nowhere.invalid failed: ", Status());
         }
@@ -123,8 +129,7 @@ namespace Tests
             saved.ReadXml(file);
             File.Delete(file);
             Assert.Equal(Seeded, saved.Users.Rows.Cast<DataRow>().Select(r => (string)r["Name"]));
-            Gui.Menu(form, "mnuEditCopy");
-            string[] lines = Clipboard.GetText().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            string[] lines = Copy();
             Assert.Equal(4, lines.Length);
             Assert.StartsWith("jdoe,John Doe,", lines[1]);
             // Each of the ten columns is followed by one comma

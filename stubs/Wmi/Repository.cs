@@ -20,7 +20,6 @@ namespace System.Management
         private static readonly object sync = new object();
         private static XElement root;
 
-
         private static XElement Root
         {
             get
