@@ -140,7 +140,13 @@ namespace Tests
         [Fact]
         public void OptionsAndAboutOpen()
         {
-            Gui.Modal<quarenix.SystemInfo.OptionsForm>(() => Menu("mnuToolsOptions"), dlg => Gui.Click(dlg, "cmdCancel"));
+            Gui.Modal<OptionsForm>(() => Menu("mnuToolsOptions"), dlg =>
+            {
+                Gui.Control<TabControl>(dlg, "tacOptions").SelectedIndex = 1;
+                Gui.Control<CheckBox>(dlg, "chkSoftware").Checked = false;
+                Gui.Click(dlg, "cmdCancel");
+            });
+            Assert.True(quarenix.SystemInfo.Properties.Settings.Default.FeatureSoftware);
             string product = null, version = null;
             Gui.Modal<quarenix.AboutForm>(() => Menu("mnuHelpAbout"), dlg =>
             {

@@ -112,14 +112,14 @@ namespace Tests
             Assert.Equal(new[] { "Proc 1:2", "Proc 2:1" }, cpus.Select(c => c.Socket + ":" + c.LogicalCount));
             Assert.Equal(2333, cpus[0].Speed);
             Assert.Equal(21.7, ((InventoryDataSet.MonitorsRow)ds.Monitors.Rows[0]).RealSize);
-            Assert.Equal("1031", ((InventoryDataSet.KeyboardRow)ds.Keyboard.Rows[0]).Layout);
+            Assert.Equal("1036", ((InventoryDataSet.KeyboardRow)ds.Keyboard.Rows[0]).Layout);
             Assert.Equal("COMPAQ - 2", ((InventoryDataSet.BIOSRow)ds.BIOS.Rows[0]).ReleaseVersion);
             Assert.Equal(string.Empty, ((InventoryDataSet.OSRow)ds.OS.Rows[0]).Architecture);
             Assert.Equal(string.Empty, ((InventoryDataSet.DisksRow)ds.Disks.Rows[0]).SerialNumber);
             Assert.Equal(string.Empty, ((InventoryDataSet.RecoveryConfigRow)ds.RecoveryConfig.Rows[0]).DebugInfoType);
             Assert.Equal(new[] { "Administrator", "backup" }, ds.Admins.Rows.Cast<InventoryDataSet.AdminsRow>().Select(a => a.UserID));
             InventoryDataSet.AutoUpdateRow au = (InventoryDataSet.AutoUpdateRow)ds.AutoUpdate.Rows[0];
-            Assert.True(au.IsIsEnabledNull());
+            Assert.False(au.IsEnabled);
             Assert.Equal("Disabled", au.UpdateOptions);
             Assert.Equal(0, ds.Modems.Rows.Count);
         }

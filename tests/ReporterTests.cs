@@ -96,6 +96,10 @@ namespace Tests
                 Gui.Click(dlg, "cmdOK");
             });
             Assert.Equal(new[] { "SRV02" }, Grid().Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
+            Choose("lsbReports", "All machines");
+            Gui.Modal<quarenix.InputForm>(() => Choose("lsbReports", "Machine by name"), dlg => Gui.Click(dlg, "cmdCancel"));
+            Assert.StartsWith("Query failed: ", Status());
+            Assert.Equal(0, Grid().Rows.Count);
         }
 
         [Fact]
@@ -183,7 +187,7 @@ namespace Tests
         {
             Choose("lsbCategories", "Software");
             Gui.Menu(form, "mnuEditCategoriesDelete");
-            Choose("lsbCategories", "Network");
+            Assert.Equal("Network", Names("lsbCategories")[List("lsbCategories").SelectedIndex]);
             Assert.Equal(new[] { "IP addresses" }, Names("lsbReports"));
             Gui.Modal<Reporter.ReportEditForm>(() => Gui.Menu(form, "mnuEditReportsNew"), dlg =>
             {

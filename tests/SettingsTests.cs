@@ -14,7 +14,10 @@ namespace Tests
         /// <summary>Runs a program in a domain of its own, with its own App.config, as its process would.</summary>
         public class Start : MarshalByRefObject
         {
-            /// <summary>Once the window is open, reads the setting, sets it to the value or back to its default, and closes.</summary>
+            /// <summary>
+            /// Once the window is open, reads the setting, sets it to the value or back to its default, and closes.
+            /// With no name, it presses OK in Tools > Options instead.
+            /// </summary>
             public object Run(string exe, string type, string name, object value)
             {
                 object found = null;
@@ -23,11 +26,16 @@ namespace Tests
                 {
                     timer.Stop();
                     ApplicationSettingsBase settings = (ApplicationSettingsBase)Type.GetType(type, true).GetProperty("Default").GetValue(null, null);
-                    found = settings[name];
-                    if (value != null)
-                        settings[name] = value;
+                    if (name == null)
+                        Gui.Modal<quarenix.SystemInfo.OptionsForm>(() => Gui.Menu(Application.OpenForms[0], "mnuToolsOptions"), dlg => Gui.Click(dlg, "cmdOK"));
                     else
-                        settings.Reset();
+                    {
+                        found = settings[name];
+                        if (value != null)
+                            settings[name] = value;
+                        else
+                            settings.Reset();
+                    }
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                         form.Close();
                 };
@@ -62,6 +70,26 @@ namespace Tests
         {
             Run(exe, type, name, value);
             Assert.Equal(value, Run(exe, type, name, null));
+        }
+
+        [Fact]
+        public void OptionsOKWithNoChangeKeepsTheConnectString()
+        {
+            // A home where no setting was ever saved
+            string home = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string saved = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
+            try
+            {
+                string type = typeof(quarenix.SystemInfo.Properties.Settings).AssemblyQualifiedName;
+                Run("Collector.exe", type, null, null);
+                Assert.Equal(quarenix.SystemInfo.Properties.Settings.Default.Properties["DatabaseConnectString"].DefaultValue, Run("Collector.exe", type, "DatabaseConnectString", null));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", saved);
+                Directory.Delete(home, true);
+            }
         }
     }
 }

@@ -115,11 +115,13 @@ namespace Tests
         public void TerminateAndUninstallTakeItemsOffTheLists()
         {
             Connect("127.0.0.1");
-            Select("lvwProcesses", "explorer.exe");
+            ListView processes = Control<ListView>("lvwProcesses");
+            Assert.Equal(new[] { "812", "1096" }, processes.Items.Cast<ListViewItem>().Where(i => i.Text == "svchost.exe").Select(i => i.Name));
+            Select("lvwProcesses", "1096");
             Gui.Click(form, "cmdProcessTerminate");
             Assert.Equal("Process terminated successfully", LastStatus());
             Gui.Click(form, "cmdRefreshProcesses");
-            Assert.DoesNotContain("explorer.exe", Column("lvwProcesses", 0));
+            Assert.Equal(new[] { "812" }, processes.Items.Cast<ListViewItem>().Where(i => i.Text == "svchost.exe").Select(i => i.Name));
             Tab("tabSoftware");
             Gui.Click(form, "cmdRefreshSoftware");
             Select("lvwSoftwares", "Runtime Library 2015");
@@ -133,7 +135,7 @@ namespace Tests
         public void DoubleClickOpensTheDetails()
         {
             Connect("127.0.0.1");
-            Select("lvwProcesses", "svchost.exe");
+            Select("lvwProcesses", "812");
             object shown = null;
             Gui.Modal<SYDELOR.DetailsForm>(() => Raise(Control<ListView>("lvwProcesses"), "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)), dlg =>
             {
@@ -237,6 +239,8 @@ namespace Tests
             string dn = "CN=John Doe,CN=Users,DC=localhost";
             string fresh = "New#" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Connect("127.0.0.1");
+            ChangePassword("Guest", fresh);
+            Assert.Equal("Error changing password", LastStatus());
             ChangePassword("jdoe", fresh);
             Assert.Equal("Password change OK", LastStatus());
             Assert.True(Binds(dn, fresh));

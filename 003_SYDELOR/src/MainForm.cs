@@ -207,13 +207,13 @@ namespace SYDELOR
 				ListViewItem itm;
 				foreach (SydelorProcess proc in AdminObject.Processes)
 				{
-					// Rows are keyed by process name, so processes sharing a name update a single
+					// Rows are keyed by ProcessId, so processes sharing a name each have their own
 					// row.
-					itm = lvwProcesses.Items[proc.Name];
+					itm = lvwProcesses.Items[proc.ProcessId];
 					if (itm == null)
 					{
 						itm = lvwProcesses.Items.Add(proc.Name);
-						itm.Name = proc.Name;
+						itm.Name = proc.ProcessId;
 						itm.SubItems.Add(proc.Priority.ToString(CultureInfo.CurrentCulture));
 						itm.SubItems.Add(proc.ThreadCount.ToString(CultureInfo.CurrentCulture));
 						itm.SubItems.Add(quarenix.Service.PrettyPrint.Bytes(Convert.ToInt64(proc.WorkingSetSize.ToString(CultureInfo.CurrentCulture), CultureInfo.CurrentCulture)));
@@ -423,11 +423,13 @@ namespace SYDELOR
 		private void cmdChangePassword_Click(object sender, EventArgs e)
 		{
 			// Password changes go through ADService with the connection credentials rather than
-			// Sydelor.SetPassword. A failed change prints no status.
+			// Sydelor.SetPassword.
 			ADService comp = new ADService();
 			comp.ConnectUser(AdminObject.MachineName, cmbPassAccount.Text, txtUser.Text, txtPassword.Text);
 			if (comp.SetPassword(txtPassPassword.Text))
 				ShowStatus("Password change OK");
+			else
+				ShowStatus("Error changing password");
 			comp.Dispose();
 		}
 

@@ -111,6 +111,10 @@ namespace Reporter
         private void mnuEditCategoriesDelete_Click(object sender, EventArgs e)
         {
             ReportData.Categories.Rows.Remove(((DataRowView)CategoriesBindingSource.Current).Row);
+            // The next category takes the deleted one's place without a change of position, so it
+            // is selected and its reports are filtered here.
+            lsbCategories.SelectedIndex = CategoriesBindingSource.Position;
+            lsbCategories_SelectedIndexChanged(lsbCategories, EventArgs.Empty);
         }
 
         private void mnuEditCategoriesEdit_Click(object sender, EventArgs e)
@@ -274,6 +278,11 @@ namespace Reporter
             {
                 tslQueryResult.Text = "Query failed: " + ex.Message;
             }
+            catch (InvalidOperationException ex)
+            {
+                // A parameter whose prompt was cancelled has no value, which the provider refuses.
+                tslQueryResult.Text = "Query failed: " + ex.Message;
+            }
 
             // If the query failed, dt is still the table emptied by ClearGrid, so the grid shows
             // nothing.
@@ -320,8 +329,8 @@ namespace Reporter
                     {
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
-                            // A cancelled prompt leaves Value unset, but the parameter is still
-                            // added below.
+                            // A cancelled prompt leaves Value unset. The parameter is still added
+                            // below, and the query then fails.
                             currparam.Value = frm.Input;
                         }
                     }

@@ -6,7 +6,8 @@ namespace quarenix.SystemInfo
 {
     /// <summary>
     /// Options dialog. Most controls are bound to Properties.Settings.Default, so edits reach the
-    /// settings as they are made. Only OK writes them to disk.
+    /// settings as they are made. OK writes them to disk; Cancel, or closing the dialog otherwise,
+    /// reloads the saved settings and so discards the edits.
     /// </summary>
     public class OptionsForm : Form
     {
@@ -966,6 +967,7 @@ namespace quarenix.SystemInfo
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Options";
             this.Load += new System.EventHandler(this.frmOptions_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmOptions_FormClosed);
             this.tacOptions.ResumeLayout(false);
             this.tabBasic.ResumeLayout(false);
             this.gpbDatabase.ResumeLayout(false);
@@ -1005,9 +1007,17 @@ namespace quarenix.SystemInfo
         private void cmdOK_Click(object sender, EventArgs e)
         {
             // The provider type has no data binding, so it is copied into the settings here, just
-            // before Save persists all bound values.
+            // before Save persists all bound values. The connect string is assigned too: a setting
+            // never assigned may be saved empty.
             Properties.Settings.Default.DatabaseProviderType = CommonDB.GetFactoryFromName(cmbProviderType.Text);
+            Properties.Settings.Default.DatabaseConnectString = txtConnectString.Text;
             Properties.Settings.Default.Save();
+        }
+
+        private void frmOptions_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (DialogResult != DialogResult.OK)
+                Properties.Settings.Default.Reload();
         }
 
         private void cmdSelectAll_Click(object sender, EventArgs e)

@@ -432,11 +432,9 @@ namespace quarenix.SystemInfo
 					row.ID = primarykey;
 					row.LocalID = index;
 					row.DeviceName = Query.FormatString(mo["Name"], ds.Keyboard.DeviceNameColumn.MaxLength);
-					// The layout's digits are read as a decimal integer and then reparsed as
-					// hexadecimal. For example, "0409" becomes 409, which base 16 reads as 1033,
-					// so "1033" is stored. The leading zero disappears harmlessly in this round
-					// trip.
-					row.Layout = Convert.ToInt32(Query.FormatInteger(mo["Layout"]).ToString(CultureInfo.InvariantCulture), 16).ToString(CultureInfo.InvariantCulture);
+					// The layout is a hexadecimal number: "00000409" is stored as "1033", and
+					// "0000040C" as "1036".
+					row.Layout = Convert.ToInt32((string)mo["Layout"], 16).ToString(CultureInfo.InvariantCulture);
 					row.FunctionKeys = Query.FormatInteger(mo["NumberOfFunctionKeys"]);
 					row.HardwarePassword = Enum.Format(typeof(KeyboardPassword), Query.FormatInteger(mo["Password"]), "g");
 					ds.Keyboard.AddKeyboardRow(row);
@@ -1811,13 +1809,12 @@ namespace quarenix.SystemInfo
 			
 			if (HKLM.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\WindowsUpdate\Auto Update"))
 			{
-				// Without policy, an AUOptions value above 1 counts as enabled; 0 and 1 leave
+				// Without policy, an AUOptions value above 1 counts as enabled; 0 and 1 give
 				// IsEnabled false, and UpdateOptions shows the raw option name.
 				if (aur.IsIsEnabledNull())
 				{
 					raw = Query.FormatInteger(HKLM.GetValue("AUOptions", RegistryDataType.DWORD, 0));
-					if (raw > 1)
-						aur.IsEnabled = true;
+					aur.IsEnabled = raw > 1;
 					aur.UpdateOptions = Enum.Format(typeof(WUOption), raw, "g");
 				}
 				rawdate = (string)HKLM.GetValue(@"NextDetectionTime", RegistryDataType.String);
