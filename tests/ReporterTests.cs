@@ -196,6 +196,7 @@ namespace Tests
                 Gui.Click(dlg, "cmdOK");
             });
             Restart();
+            Assert.DoesNotContain(form.ReportData.Reports.Rows.Cast<Reporter.ReportDataSet.ReportsRow>(), r => r.CategoryID == 1);
             Choose("lsbCategories", "Network");
             Assert.Equal(new[] { "IP addresses", "Shares" }, Names("lsbReports"));
         }

@@ -44,6 +44,12 @@ namespace Reporter {
             base.Tables.Add(this.tableCategories);
             this.tableReports = new ReportsDataTable();
             base.Tables.Add(this.tableReports);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("Categories_Reports", new global::System.Data.DataColumn[] {
+                        this.tableCategories.IDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableReports.CategoryIDColumn});
+            this.tableReports.Constraints.Add(fkc);
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
         }
         
         /// <summary>
