@@ -46,6 +46,8 @@ namespace Tests
             ErrorHandler handler = new ErrorHandler { LogFile = log, Quiet = true };
             handler.LogText("first");
             Assert.Equal(string.Empty, File.ReadAllText(log));
+            // another handler's Dispose leaves the shared log lock to the others
+            new ErrorHandler().Dispose();
             handler.Logging = true;
             handler.LogText("second");
             handler.OnThreadException(this, new ThreadExceptionEventArgs(new ArgumentException("third")));
@@ -94,6 +96,7 @@ namespace Tests
         [Fact]
         public void ServiceHandlerLogsAndContinues()
         {
+            new quarenix.Service.ErrorHandler().Dispose();
             quarenix.Service.ErrorHandler handler = new quarenix.Service.ErrorHandler { LogFile = log, Logging = true };
             Gui.Modal<quarenix.Service.ErrorHandlerForm>(
                 () => handler.OnThreadException(this, new ThreadExceptionEventArgs(new InvalidOperationException("service boom"))),
@@ -153,7 +156,7 @@ namespace Tests
         [Fact]
         public void BytesPickTheLargestUnit()
         {
-            Assert.Equal("1024 B", quarenix.Service.PrettyPrint.Bytes(1024));
+            Assert.Equal("1 kB", quarenix.Service.PrettyPrint.Bytes(1024));
             Assert.Equal("1 kB", quarenix.Service.PrettyPrint.Bytes(1025));
             Assert.Equal(string.Format("{0:##.##} kB", 1.5m), quarenix.Service.PrettyPrint.Bytes(1536));
             Assert.Equal(string.Format("{0:##.##} GB", 2m), quarenix.Service.PrettyPrint.Kilobytes(2 * 1024 * 1024 + 1));
@@ -165,7 +168,7 @@ namespace Tests
         {
             Assert.Equal(new DateTime(2024, 1, 15), quarenix.Service.DateTimeConvert.PlainStringToDate("20240115"));
             Assert.Equal(DateTime.MinValue, quarenix.Service.DateTimeConvert.PlainStringToDate("2024-01-15"));
-            Assert.Equal(new DateTime(2024, 1, 15, 9, 30, 0), quarenix.Service.DateTimeConvert.CimStringToDate("20240115103000.000000+0100"));
+            Assert.Equal(new DateTime(2024, 1, 15, 9, 30, 0), quarenix.Service.DateTimeConvert.CimStringToDate("20240115103000.000000+060"));
             Assert.Equal(new DateTime(2024, 3, 1), quarenix.Service.DateTimeConvert.RegistryStringToDate("3/1/2024"));
             Assert.Equal(new DateTime(2023, 11, 9), quarenix.Service.DateTimeConvert.RegistryStringToDate("2023.11.09"));
             Assert.Equal(new DateTime(2023, 10, 2, 14, 32, 10), quarenix.Service.DateTimeConvert.RegistryStringToDate("10/02/2023 14:32:10"));

@@ -372,13 +372,14 @@ namespace quarenix
 
     private static void StartSysInfo()
     {
-      Microsoft.Win32.RegistryKey RegKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Shared Tools\MSINFO", false);
-
-      string rk = (string)RegKey.GetValue("PATH");
-
-      if (System.IO.File.Exists(rk))
+      using (Microsoft.Win32.RegistryKey RegKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Shared Tools\MSINFO", false))
       {
-        System.Diagnostics.Process.Start(rk);
+        string rk = RegKey == null ? null : (string)RegKey.GetValue("PATH");
+
+        if (System.IO.File.Exists(rk))
+        {
+          System.Diagnostics.Process.Start(rk);
+        }
       }
     }
 

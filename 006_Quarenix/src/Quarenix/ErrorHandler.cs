@@ -46,8 +46,7 @@ namespace quarenix
 				// and unmanaged resources.
 				if(disposing) 
 				{
-					// Release managed resources
-					mut.Close();
+					// The mutex is static and shared by every instance, so it stays open for them.
 				}
 				// Note disposing has been done.
 				disposed = true;
@@ -179,9 +178,6 @@ namespace quarenix
 		/// <param name="logValue">The exception to log</param>
 		public void LogException(Exception logValue)
 		{
-			// The entry is written before the dialog is shown, so the choice made in this call is
-			// not part of it.
-			WriteLog(logValue);
 			if(!_QuietMode)
 			{
 				// Retry maps to Continue, Cancel to Exit and Yes to Report. Any other result
@@ -213,11 +209,11 @@ namespace quarenix
 						Application.Exit();
 						break;
 					case "Report":
-						// Only '.', '/' and ':' are removed, so a date like "dd.MM.yyyy" becomes
-						// "ddMMyyyy" and "HH:mm" becomes "HHmm". Other culture separators stay.
-						// The name has minute resolution, so two reports in the same minute use
-						// the same file.
-						string sFile = Path.GetTempPath() + "ErrorReport" + DateTime.Now.ToShortDateString().Replace(".", String.Empty).Replace("/", String.Empty)
+						// ReportFile where it is set; else a temp file, named with '.', '/' and ':'
+						// removed, so a date like "dd.MM.yyyy" becomes "ddMMyyyy" and "HH:mm" becomes
+						// "HHmm". Other culture separators stay. The name has minute resolution, so
+						// two reports in the same minute use the same file.
+						string sFile = !String.IsNullOrEmpty(_ReportFile) ? _ReportFile : Path.GetTempPath() + "ErrorReport" + DateTime.Now.ToShortDateString().Replace(".", String.Empty).Replace("/", String.Empty)
 										+ "-" + DateTime.Now.ToShortTimeString().Replace(":", String.Empty) + ".xml";
 						ErrorReport er = new ErrorReport(logValue,  "An Unhandled Exception Occured");
 						er.Generate(sFile);
@@ -226,6 +222,8 @@ namespace quarenix
 						break;
 				}
 			}
+			// The entry is written after the dialog, so it carries the choice made in this call.
+			WriteLog(logValue);
 		}
 		/// <summary>
 		/// Log a text string message.

@@ -51,12 +51,12 @@ namespace quarenix.Service
       try
       {
         DateTime outDate;
-        // The trailing zzz takes a UTC offset; AdjustToUniversal then shifts the result to UTC, so
-        // "+0100" moves the time back one hour.
-        if (dateValue != null && DateTime.TryParseExact(
-          dateValue, "yyyyMMddHHmmss.ffffffzzz", null, DateTimeStyles.AdjustToUniversal, out outDate))
+        // The trailing sign and three digits are the UTC offset in minutes; subtracting it gives
+        // UTC, so "+060" moves the time back one hour.
+        if (dateValue != null && dateValue.Length == 25 && DateTime.TryParseExact(
+          dateValue.Substring(0, 21), "yyyyMMddHHmmss.ffffff", null, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out outDate))
         {
-          return outDate;
+          return outDate.AddMinutes(-int.Parse(dateValue.Substring(21), CultureInfo.InvariantCulture));
         }
       }
       catch (FormatException)

@@ -81,10 +81,6 @@ namespace quarenix.Service
 
         public void LogException(Exception logValue)
         {
-            // The entry is written before the dialog, so the Action line in the log reports the
-            // choice made for an earlier exception.
-            WriteLog(logValue);
-
             if (!Quiet)
             {
                 using (ErrorHandlerForm errorHandlerForm = new ErrorHandlerForm())
@@ -117,9 +113,9 @@ namespace quarenix.Service
                         Application.Exit();
                         break;
                     case ErrorReaction.Report:
-                        // Named ErrorReport plus yyyyMMdd-HHmmss in the temp folder, so two
-                        // reports in the same second share one name.
-                        string report = Path.Combine(Path.GetTempPath(), "ErrorReport" +
+                        // ReportFile where it is set; else named ErrorReport plus yyyyMMdd-HHmmss
+                        // in the temp folder, so two reports in the same second share one name.
+                        string report = ReportFile.Length > 0 ? ReportFile : Path.Combine(Path.GetTempPath(), "ErrorReport" +
                                         DateTime.Now.ToString("yyyyMMdd") + "-" +
                                         DateTime.Now.ToString("HHmmss") + ".xml");
 
@@ -132,6 +128,9 @@ namespace quarenix.Service
                         break;
                 }
             }
+
+            // The entry is written after the dialog, so it carries the choice made in this call.
+            WriteLog(logValue);
         }
 
         public void LogText(string logMessage)
@@ -286,7 +285,7 @@ namespace quarenix.Service
             {
                 if (disposing)
                 {
-                    mut.Close();
+                    // The mutex is static and shared by every instance, so it stays open for them.
                 }
 
                 disposed = true;

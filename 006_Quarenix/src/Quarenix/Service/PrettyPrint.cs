@@ -18,22 +18,22 @@ namespace quarenix.Service
     /// <returns>string</returns>
     public static string Bytes(decimal bytes)
     {
-      // Units run from largest to smallest so the first divisor the value exceeds picks the unit.
+      // Units run from largest to smallest so the first divisor the value reaches picks the unit.
       string[] qualifier = { "PB", "TB", "GB", "MB", "kB", "B" };
       // Through long, as a double turned into a decimal keeps only 15 digits of 1024^5.
       var size = (decimal)(long)Math.Pow(1024, qualifier.Length - 1);
 
       foreach (string name in qualifier)
       {
-        // The comparison is strict, so exactly 1024 bytes prints as "1024 B" and not "1 kB".
-        if (bytes > size)
+        // Exactly 1024 bytes prints as "1 kB", and 1 byte as "1 B".
+        if (bytes >= size)
         {
           // "##.##" drops leading zeros and keeps up to two decimals; 1536 gives "1.5 kB".
           return string.Format(CultureInfo.CurrentCulture, "{0:##.##} {1}", decimal.Divide(bytes, size), name);
         }
         size /= new decimal(1024);
       }
-      // Reached for zero, negative and fractional values up to 1.
+      // Reached for zero, negative and fractional values below 1.
       return "0 B";
     }
 

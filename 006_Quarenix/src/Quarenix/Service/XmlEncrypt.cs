@@ -107,9 +107,11 @@ namespace quarenix.Service
 
     private static RijndaelManaged GetEncryptionAlgo(string password)
     {
-      var generator = new RNGCryptoServiceProvider();
       var salt = new byte[16];
-      generator.GetBytes(salt);
+      using (var generator = new RNGCryptoServiceProvider())
+      {
+        generator.GetBytes(salt);
+      }
       return GetEncryptionAlgo(password, salt);
     }
 
