@@ -166,6 +166,11 @@ namespace Tests
             Connect("127.0.0.1");
             Tab("tabMachine");
             Assert.Equal(new[] { "WKSNEW", "OFFICE" }, Control<TextBox>("txtSystemInfo").Lines.Where((l, i) => i == 0 || i == 4));
+            quarenix.Remote.WmiConnection wmi = new quarenix.Remote.WmiConnection();
+            wmi.Connect(new quarenix.Remote.WmiConnectionOptions("127.0.0.1", "Administrator", "Admin#1"));
+            System.Management.ManagementObjectSearcher searcher = wmi.ManagementObjectSearcher;
+            searcher.Query.QueryString = "SELECT PartOfDomain FROM Win32_ComputerSystem";
+            Assert.True((bool)searcher.Get().Cast<System.Management.ManagementBaseObject>().Single()["PartOfDomain"]);
             Gui.Click(form, "cmdUnJoinDomain");
             Assert.Equal("Unjoined Domain successful", LastStatus());
             Control<TextBox>("txtRenameMachine").Text = "LOCALHOST";

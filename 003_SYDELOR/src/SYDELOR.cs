@@ -187,9 +187,10 @@ namespace SYDELOR
                 foreach (ManagementObject instance in mos.Get())
                 {
                     ManagementBaseObject InParams = instance.GetMethodParameters("Win32Shutdown");
-                    // Adding 4 sets the Forced flag, so reboot (2) becomes 6 and power off (8)
-                    // becomes 12. Otherwise action is passed as is.
-                    InParams["Flags"] = force ? action + 4 : action;
+                    // Or-ing 4 sets the Forced flag, so reboot (2) becomes 6 and power off (8)
+                    // becomes 12, and an action already forced stays as it is. Otherwise action
+                    // is passed as is.
+                    InParams["Flags"] = force ? action | 4 : action;
 
                     ManagementBaseObject OutParams = instance.InvokeMethod("Win32Shutdown", InParams, null);
                     return int.Parse(OutParams["ReturnValue"].ToString(), CultureInfo.CurrentCulture) == 0;
@@ -240,9 +241,11 @@ namespace SYDELOR
                 foreach (ManagementObject instance in mos.Get())
                 {
                     ManagementBaseObject InParams = instance.GetMethodParameters("JoinDomainOrWorkgroup");
-                    // Only Name is filled in; password, user name and join options keep their
-                    // defaults.
+                    // Name and the join options (1 joins a domain, 2 creates its computer
+                    // account) are filled in; password and user name keep their defaults, so the
+                    // connection's account joins.
                     InParams["Name"] = domainName;
+                    InParams["JoinOptions"] = 3;
 
                     ManagementBaseObject OutParams = instance.InvokeMethod("JoinDomainOrWorkgroup", InParams, null);
                     return Convert.ToInt32(OutParams["ReturnValue"].ToString(), CultureInfo.InvariantCulture) == 0;

@@ -42,7 +42,8 @@ namespace SYDELOR
 
 		public bool SetPassword(String user, String password)
 		{
-			return this.Do_ManagementObjectOnFirst("Win32_UserAccount", "SetPassword", new object[] { user, password });
+			string safeUser = (user ?? String.Empty).Replace("\\", "\\\\").Replace("\"", "\\\"");
+			return this.Do_ManagementObject("Win32_UserAccount", "Name = \"" + safeUser + "\"", "SetPassword", new object[] { user, password });
 		}
 
 		public bool JoinDomain(string domain)

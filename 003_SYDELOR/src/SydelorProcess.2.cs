@@ -44,6 +44,6 @@ namespace SYDELOR
 
 		public String Priority { get { return Get(Mo => Mo["Priority"].ToString()); } }
 		public String ThreadCount { get { return Get(Mo => Mo["ThreadCount"].ToString()); } }
-		public String WorkingSetSize { get { return Get(Mo => BinaryConverter.BytesToString((long)Mo["WorkingSetSize"])); } }
+		public String WorkingSetSize { get { return Get(Mo => BinaryConverter.BytesToString((long)(ulong)Mo["WorkingSetSize"])); } }
 	}
 }

@@ -164,7 +164,7 @@ namespace System.Management
                     if (string.IsNullOrEmpty(domain))
                         return 87;
                     instance.SetAttributeValue("Domain", domain);
-                    instance.SetAttributeValue("PartOfDomain", "true");
+                    instance.SetAttributeValue("PartOfDomain", inp.Properties.ContainsKey("JoinOptions") && (Convert.ToInt32(inp["JoinOptions"], CultureInfo.InvariantCulture) & 1) != 0 ? "true" : "false");
                     return 0;
                 case "Win32_ComputerSystem.unjoindomainorworkgroup":
                     instance.SetAttributeValue("Domain", "WORKGROUP");
