@@ -89,17 +89,23 @@ namespace Tests
         [Fact]
         public void ParameterReportAsksForItsValue()
         {
-            Gui.Modal<quarenix.InputForm>(() => Choose("lsbReports", "Machine by name"), dlg =>
+            Action<quarenix.InputForm> answer = dlg =>
             {
                 Assert.Equal("@machine", Gui.Control<Label>(dlg, "lblInput").Text);
                 dlg.Input = "SRV02";
                 Gui.Click(dlg, "cmdOK");
-            });
+            };
+            Gui.Modal(() => Choose("lsbReports", "Machine by name"), answer);
             Assert.Equal(new[] { "SRV02" }, Grid().Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
             Choose("lsbReports", "All machines");
             Gui.Modal<quarenix.InputForm>(() => Choose("lsbReports", "Machine by name"), dlg => Gui.Click(dlg, "cmdCancel"));
             Assert.StartsWith("Query failed: ", Status());
             Assert.Equal(0, Grid().Rows.Count);
+            // the name ends before a closing parenthesis or comma
+            Choose("lsbReports", "All machines");
+            form.ReportData.Reports.Select("Name = 'Machine by name'")[0]["Command"] = "SELECT MachineName FROM Main WHERE MachineName IN (@machine)";
+            Gui.Modal(() => Choose("lsbReports", "Machine by name"), answer);
+            Assert.Equal(new[] { "SRV02" }, Grid().Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
         }
 
         [Fact]

@@ -257,16 +257,14 @@ namespace Reporter
 
             ClearGrid();
 
+            DatabaseConnection conn = new DatabaseConnection();
+
             try
             {
-                DatabaseConnection conn = new DatabaseConnection();
-
                 conn.Connect();
 
                 // The user is prompted for every parameter before the query runs.
                 dt = conn.FetchDataTable(CommandType.Text, ParseParameters(selectCommand, conn.GetAdapter()));
-
-                conn.Disconnect();
 
                 tslQueryResult.Text = "Finished Query.";
             }
@@ -282,6 +280,10 @@ namespace Reporter
             {
                 // A parameter whose prompt was cancelled has no value, which the provider refuses.
                 tslQueryResult.Text = "Query failed: " + ex.Message;
+            }
+            finally
+            {
+                conn.Disconnect();
             }
 
             // If the query failed, dt is still the table emptied by ClearGrid, so the grid shows
@@ -310,11 +312,12 @@ namespace Reporter
 
                 if (pos > 0)
                 {
-                    // The name runs from the '@' to the first space, or to the end of the text.
-                    // For "WHERE a = @id AND b = @name" the prompts are "@id", then "@name".
+                    // The name runs from the '@' to the first white space, comma, closing
+                    // parenthesis or semicolon, or to the end of the text. For
+                    // "WHERE a = @id AND b IN (@name)" the prompts are "@id", then "@name".
                     parametername = adapter.SelectCommand.CommandText.Substring(pos).Trim();
 
-                    end = parametername.IndexOf(" ", StringComparison.Ordinal);
+                    end = parametername.IndexOfAny(new char[] { ' ', '\t', '\r', '\n', ',', ')', ';' });
 
                     if (end > 0)
                     {
