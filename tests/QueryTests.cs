@@ -134,6 +134,38 @@ namespace Tests
             Assert.Equal(new[] { "Error:Remote RPC Server did not respond" }, noWmi.Errors);
         }
 
+        private static void JoinSecondMachine(string domain)
+        {
+            WmiConnection wmi = new WmiConnection();
+            wmi.Connect(new WmiConnectionOptions("127.0.0.2", string.Empty, string.Empty));
+            System.Management.ManagementObjectSearcher searcher = wmi.ManagementObjectSearcher;
+            searcher.Query.QueryString = "SELECT * FROM Win32_ComputerSystem";
+            foreach (System.Management.ManagementObject system in searcher.Get())
+            {
+                System.Management.ManagementBaseObject join = system.GetMethodParameters("JoinDomainOrWorkgroup");
+                join["Name"] = domain;
+                system.InvokeMethod("JoinDomainOrWorkgroup", join, null);
+            }
+        }
+
+        [Fact]
+        public void UnreachableDirectoryIsAWarningAndTheAuditGoesOn()
+        {
+            // a dotted domain is looked up in its directory, which no server here answers
+            JoinSecondMachine("corp.example");
+            try
+            {
+                Audit audit = new Audit("127.0.0.2");
+                Assert.Contains(audit.Errors, e => e.StartsWith("Warning:Could not retrieve a ActiveDirectory value from the directory (", StringComparison.Ordinal));
+                Assert.Contains("Progress:Get Shares", audit.Status);
+                Assert.Equal("corp.example", ((InventoryDataSet.ActiveDirectoryRow)audit.Result.ActiveDirectory.Rows[0]).DomainName);
+            }
+            finally
+            {
+                JoinSecondMachine("LAB");
+            }
+        }
+
         private static int Count(string sql)
         {
             return Convert.ToInt32(Gui.Scalar(sql));

@@ -144,7 +144,7 @@ namespace quarenix.SystemInfo
 					dev.ID = primarykey;
 					dev.LocalID = index;
 					dev.DeviceName = Query.FormatString(mo["Name"], ds.Devices.DeviceNameColumn.MaxLength);
-					dev.DevicePnpID = Query.FormatString(mo["DeviceID"], ds.Devices.DeviceNameColumn.MaxLength);
+					dev.DevicePnpID = Query.FormatString(mo["DeviceID"], ds.Devices.DevicePnpIDColumn.MaxLength);
 					dev.Status = Query.FormatString(mo["Status"], ds.Devices.StatusColumn.MaxLength);
 					dev.StatusDescription = Query.FormatString(GetDeviceErrorDescription((uint)(mo["ConfigManagerErrorCode"])), ds.Devices.StatusDescriptionColumn.MaxLength);
 					ds.Devices.AddDevicesRow(dev);
@@ -351,7 +351,7 @@ namespace quarenix.SystemInfo
 					bios.ID = primarykey;
 					bios.LocalID = index;
 					bios.ProductName = Query.FormatString(mo["Manufacturer"], ds.BIOS.ProductNameColumn.MaxLength);
-					if (mo["SMBIOSPresent"] != null)
+					if (Query.FormatBoolean(mo["SMBIOSPresent"]))
 						bios.ReleaseVersion = Query.FormatString(mo["SMBIOSBIOSVersion"], ds.BIOS.ReleaseVersionColumn.MaxLength);
 					else
 						bios.ReleaseVersion = Query.FormatString(mo["Version"], ds.BIOS.ReleaseVersionColumn.MaxLength);
@@ -2310,16 +2310,28 @@ namespace quarenix.SystemInfo
 						build.Append(@",");
 					build.AppendFormat("DC={0}", dom);
 				}
-				// DirectoryServices throws COMException rather than ManagementException, and
-				// nothing in this method catches it.
-				DirectoryEntry rootEntry = new DirectoryEntry(@"LDAP://CN=Partitions,CN=Configuration," + build.ToString());
-				foreach (DirectoryEntry ent in rootEntry.Children)
+				// A directory that cannot be reached or bound is a warning, as a WMI failure is:
+				// .NET reports it as a COMException, Mono as its LDAP library's LdapException.
+				try
 				{
-					if ((string)ent.Properties[@"nCName"][0] == build.ToString())
+					using (DirectoryEntry rootEntry = new DirectoryEntry(@"LDAP://CN=Partitions,CN=Configuration," + build.ToString()))
 					{
-						ado.DomainNameNB = Query.FormatString(ent.Properties[@"NETBIOSName"][0], ds.ActiveDirectory.DomainNameNBColumn.MaxLength);
-						break;
+						foreach (DirectoryEntry ent in rootEntry.Children)
+						{
+							using (ent)
+							{
+								if ((string)ent.Properties[@"nCName"][0] == build.ToString())
+								{
+									ado.DomainNameNB = Query.FormatString(ent.Properties[@"NETBIOSName"][0], ds.ActiveDirectory.DomainNameNBColumn.MaxLength);
+									break;
+								}
+							}
+						}
 					}
+				}
+				catch (Exception e)
+				{
+					FireWarning(@"Could not retrieve a ActiveDirectory value from the directory (" + e.Message.Trim() + @")");
 				}
 			}
 			
