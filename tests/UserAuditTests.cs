@@ -132,8 +132,9 @@ namespace Tests
             string[] lines = Copy();
             Assert.Equal(4, lines.Length);
             Assert.StartsWith("jdoe,John Doe,", lines[1]);
-            // Each of the ten columns is followed by one comma
-            Assert.All(lines, line => Assert.Equal(11, line.Split(',').Length));
+            Assert.StartsWith("mmajor,\"Major, Mary\",", lines[2]);
+            // Each of the ten columns is followed by one comma, outside the quoted values
+            Assert.All(lines, line => Assert.Equal(11, System.Text.RegularExpressions.Regex.Replace(line, "\"[^\"]*\"", string.Empty).Split(',').Length));
         }
 
         [Fact]

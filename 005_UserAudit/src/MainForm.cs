@@ -26,14 +26,17 @@ namespace UserAudit
     /// </summary>
     protected override void Dispose(bool disposing)
     {
-        if (disposing && (components != null))
+        if (disposing)
         {
             // UserScanner is not part of components, so it is disposed of explicitly.
             if (UserScanner != null)
             {
                 UserScanner.Dispose();
             }
-            components.Dispose();
+            if (components != null)
+            {
+                components.Dispose();
+            }
         }
         base.Dispose(disposing);
     }
@@ -487,8 +490,14 @@ namespace UserAudit
       {
         foreach (Object item in row.ItemArray)
         {
-          // Every value, including the last in a row, is followed by a comma.
-          builder.Append(item.ToString() + ",");
+          // Every value, including the last in a row, is followed by a comma. A value holding a
+          // comma, quote or line break is quoted, with its quotes doubled.
+          string text = item.ToString();
+          if (text.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+          {
+            text = "\"" + text.Replace("\"", "\"\"") + "\"";
+          }
+          builder.Append(text + ",");
         }
         builder.Append(Environment.NewLine);
       }
