@@ -123,9 +123,9 @@ namespace Tests
         public void VideoShowsTheAdapter()
         {
             Control view = View("nodMbVideo");
-            Assert.Equal("Intel(R) UHD Graphics 630", Text(view, "txtChipName"));
-            Assert.Equal("1920x1200", Text(view, "txtDataWidth"));
-            Assert.Equal("1024", Text(view, "txtExtSpeed"));
+            Assert.Equal("Intel(R) UHD Graphics 630", Text(view, "txtAdapterName"));
+            Assert.Equal("1920x1200", Text(view, "txtResolution"));
+            Assert.Equal("1024", Text(view, "txtAdapterRAM"));
         }
 
         [Fact]
@@ -133,7 +133,7 @@ namespace Tests
         {
             Control view = View("nodOsOs");
             Assert.Equal("Microsoft Windows 10 Pro", Text(view, "txtOsOSProductName"));
-            Assert.Equal("64-bit", Text(view, "txtOsOsArchitecture"));
+            Assert.Equal("64-bit", Text(view, "txtOsOSArchitecture"));
             Assert.Equal("9.11.19041.0", Text(view, "txtOsOSIEVersion"));
         }
 

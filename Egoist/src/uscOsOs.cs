@@ -31,8 +31,8 @@ namespace Egoist
 		private System.Windows.Forms.Label lblOsOSInstallDate;
 		private System.Windows.Forms.TextBox txtOsOSCurrentLanguage;
 		private System.Windows.Forms.Label lblOsOSCurrentLanguage;
-		private System.Windows.Forms.TextBox txtOsOSSerciePack;
-		private System.Windows.Forms.Label lblOsOSSerciePack;
+		private System.Windows.Forms.TextBox txtOsOSServicePack;
+		private System.Windows.Forms.Label lblOsOSServicePack;
 		private System.Windows.Forms.TextBox txtOsOSVersion;
 		private System.Windows.Forms.Label lblOsOSVersion;
 		private System.Windows.Forms.TextBox txtOsOSProductName;
@@ -40,7 +40,7 @@ namespace Egoist
 		private System.Windows.Forms.Label lblCaption;
 		private System.Windows.Forms.PictureBox picCaption;
 		private System.Windows.Forms.BindingSource OsBindingSource;
-		private System.Windows.Forms.TextBox txtOsOsArchitecture;
+		private System.Windows.Forms.TextBox txtOsOSArchitecture;
 		private System.Windows.Forms.Label lblOsOSArchitecture;
 		
 		#endregion
@@ -79,15 +79,15 @@ namespace Egoist
 			this.lblOsOSInstallDate = new System.Windows.Forms.Label();
 			this.txtOsOSCurrentLanguage = new System.Windows.Forms.TextBox();
 			this.lblOsOSCurrentLanguage = new System.Windows.Forms.Label();
-			this.txtOsOSSerciePack = new System.Windows.Forms.TextBox();
-			this.lblOsOSSerciePack = new System.Windows.Forms.Label();
+			this.txtOsOSServicePack = new System.Windows.Forms.TextBox();
+			this.lblOsOSServicePack = new System.Windows.Forms.Label();
 			this.txtOsOSVersion = new System.Windows.Forms.TextBox();
 			this.lblOsOSVersion = new System.Windows.Forms.Label();
 			this.txtOsOSProductName = new System.Windows.Forms.TextBox();
 			this.lblOsOSProductName = new System.Windows.Forms.Label();
 			this.lblCaption = new System.Windows.Forms.Label();
 			this.picCaption = new System.Windows.Forms.PictureBox();
-			this.txtOsOsArchitecture = new System.Windows.Forms.TextBox();
+			this.txtOsOSArchitecture = new System.Windows.Forms.TextBox();
 			this.lblOsOSArchitecture = new System.Windows.Forms.Label();
 			this.pnlContents.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.OsBindingSource)).BeginInit();
@@ -96,7 +96,7 @@ namespace Egoist
 			// 
 			// pnlContents
 			// 
-			this.pnlContents.Controls.Add(this.txtOsOsArchitecture);
+			this.pnlContents.Controls.Add(this.txtOsOSArchitecture);
 			this.pnlContents.Controls.Add(this.lblOsOSArchitecture);
 			this.pnlContents.Controls.Add(this.txtOsOSIEVersion);
 			this.pnlContents.Controls.Add(this.lblOsOSIEVersion);
@@ -110,8 +110,8 @@ namespace Egoist
 			this.pnlContents.Controls.Add(this.lblOsOSInstallDate);
 			this.pnlContents.Controls.Add(this.txtOsOSCurrentLanguage);
 			this.pnlContents.Controls.Add(this.lblOsOSCurrentLanguage);
-			this.pnlContents.Controls.Add(this.txtOsOSSerciePack);
-			this.pnlContents.Controls.Add(this.lblOsOSSerciePack);
+			this.pnlContents.Controls.Add(this.txtOsOSServicePack);
+			this.pnlContents.Controls.Add(this.lblOsOSServicePack);
 			this.pnlContents.Controls.Add(this.txtOsOSVersion);
 			this.pnlContents.Controls.Add(this.lblOsOSVersion);
 			this.pnlContents.Controls.Add(this.txtOsOSProductName);
@@ -229,22 +229,22 @@ namespace Egoist
 			this.lblOsOSCurrentLanguage.TabIndex = 14;
 			this.lblOsOSCurrentLanguage.Text = "Current Language";
 			// 
-			// txtOsOSSerciePack
+			// txtOsOSServicePack
 			// 
-			this.txtOsOSSerciePack.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.OsBindingSource, "ServicePack", true));
-			this.txtOsOSSerciePack.Location = new System.Drawing.Point(100, 69);
-			this.txtOsOSSerciePack.Name = "txtOsOSSerciePack";
-			this.txtOsOSSerciePack.Size = new System.Drawing.Size(180, 20);
-			this.txtOsOSSerciePack.TabIndex = 13;
+			this.txtOsOSServicePack.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.OsBindingSource, "ServicePack", true));
+			this.txtOsOSServicePack.Location = new System.Drawing.Point(100, 69);
+			this.txtOsOSServicePack.Name = "txtOsOSServicePack";
+			this.txtOsOSServicePack.Size = new System.Drawing.Size(180, 20);
+			this.txtOsOSServicePack.TabIndex = 13;
 			// 
-			// lblOsOSSerciePack
+			// lblOsOSServicePack
 			// 
-			this.lblOsOSSerciePack.AutoSize = true;
-			this.lblOsOSSerciePack.Location = new System.Drawing.Point(3, 72);
-			this.lblOsOSSerciePack.Name = "lblOsOSSerciePack";
-			this.lblOsOSSerciePack.Size = new System.Drawing.Size(71, 13);
-			this.lblOsOSSerciePack.TabIndex = 12;
-			this.lblOsOSSerciePack.Text = "Service Pack";
+			this.lblOsOSServicePack.AutoSize = true;
+			this.lblOsOSServicePack.Location = new System.Drawing.Point(3, 72);
+			this.lblOsOSServicePack.Name = "lblOsOSServicePack";
+			this.lblOsOSServicePack.Size = new System.Drawing.Size(71, 13);
+			this.lblOsOSServicePack.TabIndex = 12;
+			this.lblOsOSServicePack.Text = "Service Pack";
 			// 
 			// txtOsOSVersion
 			// 
@@ -300,13 +300,13 @@ namespace Egoist
 			this.picCaption.TabIndex = 36;
 			this.picCaption.TabStop = false;
 			// 
-			// txtOsOsArchitecture
+			// txtOsOSArchitecture
 			// 
-			this.txtOsOsArchitecture.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.OsBindingSource, "Architecture", true));
-			this.txtOsOsArchitecture.Location = new System.Drawing.Point(100, 102);
-			this.txtOsOsArchitecture.Name = "txtOsOsArchitecture";
-			this.txtOsOsArchitecture.Size = new System.Drawing.Size(180, 20);
-			this.txtOsOsArchitecture.TabIndex = 28;
+			this.txtOsOSArchitecture.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.OsBindingSource, "Architecture", true));
+			this.txtOsOSArchitecture.Location = new System.Drawing.Point(100, 102);
+			this.txtOsOSArchitecture.Name = "txtOsOSArchitecture";
+			this.txtOsOSArchitecture.Size = new System.Drawing.Size(180, 20);
+			this.txtOsOSArchitecture.TabIndex = 28;
 			// 
 			// lblOsOSArchitecture
 			// 

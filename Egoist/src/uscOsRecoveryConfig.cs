@@ -4,14 +4,14 @@ using System.Windows.Forms;
 namespace Egoist
 {
     /// <summary>
-    /// OSリカバリー設定情報ユーザーコントロールクラス
+    /// User control to display the OS Recovery Config information.
     /// </summary>
     partial class uscOsRecoveryConfig : System.Windows.Forms.UserControl
     {
         /// <summary>
-        /// OSリカバリー設定情報ユーザーコントロールクラスのインスタンスを初期化します。
+        /// Constructor--usc is initialized with the data provided.
         /// </summary>
-        /// <param name="myDataSet">データセット</param>
+        /// <param name="myDataSet">the data to be displayed in the user control</param>
         public uscOsRecoveryConfig(System.Data.DataSet myDataSet)
         {
             InitializeComponent();

@@ -34,27 +34,23 @@ namespace Egoist
         private System.ComponentModel.IContainer components;
 
         private System.Windows.Forms.Panel pnlContents;
-        /// <summary>
-        /// These field names don't match their bindings: txtLogicalCount shows ColorDepth, and
-        /// txtSpeed shows DriverDate.
-        /// </summary>
-        private System.Windows.Forms.Label lblLogicalCount;
-        private System.Windows.Forms.TextBox txtLogicalCount;
-        private System.Windows.Forms.Label lblDataWidth;
-        private System.Windows.Forms.TextBox txtDataWidth;
-        private System.Windows.Forms.Label lblExtSpeed;
-        private System.Windows.Forms.TextBox txtExtSpeed;
-        private System.Windows.Forms.Label lblSpeed;
-        private System.Windows.Forms.TextBox txtSpeed;
-        private System.Windows.Forms.Label lblSocket;
-        private System.Windows.Forms.TextBox txtSocket;
-        private System.Windows.Forms.TextBox txtManufacturer;
-        private System.Windows.Forms.Label lblManufacturer;
-        private System.Windows.Forms.TextBox txtType;
-        private System.Windows.Forms.TextBox txtChipName;
-        private System.Windows.Forms.Label lblType;
-        private System.Windows.Forms.Label lblChipName;
-        private System.Windows.Forms.Label lbl;
+        private System.Windows.Forms.Label lblColorDepth;
+        private System.Windows.Forms.TextBox txtColorDepth;
+        private System.Windows.Forms.Label lblResolution;
+        private System.Windows.Forms.TextBox txtResolution;
+        private System.Windows.Forms.Label lblAdapterRAM;
+        private System.Windows.Forms.TextBox txtAdapterRAM;
+        private System.Windows.Forms.Label lblDriverDate;
+        private System.Windows.Forms.TextBox txtDriverDate;
+        private System.Windows.Forms.Label lblDriverVersion;
+        private System.Windows.Forms.TextBox txtDriverVersion;
+        private System.Windows.Forms.TextBox txtScanMode;
+        private System.Windows.Forms.Label lblScanMode;
+        private System.Windows.Forms.TextBox txtFrequency;
+        private System.Windows.Forms.TextBox txtAdapterName;
+        private System.Windows.Forms.Label lblFrequency;
+        private System.Windows.Forms.Label lblAdapterName;
+        private System.Windows.Forms.Label lblCaption;
         private System.Windows.Forms.BindingNavigator BindingNavigator;
         private System.Windows.Forms.ToolStripLabel BindingNavigatorCountItem;
         private System.Windows.Forms.ToolStripButton BindingNavigatorMoveFirstItem;
@@ -69,24 +65,24 @@ namespace Egoist
             components = new System.ComponentModel.Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(uscMbVideo));
             pnlContents = new System.Windows.Forms.Panel();
-            lblLogicalCount = new System.Windows.Forms.Label();
-            txtLogicalCount = new System.Windows.Forms.TextBox();
+            lblColorDepth = new System.Windows.Forms.Label();
+            txtColorDepth = new System.Windows.Forms.TextBox();
             VideoBindingSource = new System.Windows.Forms.BindingSource(components);
-            lblDataWidth = new System.Windows.Forms.Label();
-            txtDataWidth = new System.Windows.Forms.TextBox();
-            lblExtSpeed = new System.Windows.Forms.Label();
-            txtExtSpeed = new System.Windows.Forms.TextBox();
-            lblSpeed = new System.Windows.Forms.Label();
-            txtSpeed = new System.Windows.Forms.TextBox();
-            lblSocket = new System.Windows.Forms.Label();
-            txtSocket = new System.Windows.Forms.TextBox();
-            txtManufacturer = new System.Windows.Forms.TextBox();
-            lblManufacturer = new System.Windows.Forms.Label();
-            txtType = new System.Windows.Forms.TextBox();
-            txtChipName = new System.Windows.Forms.TextBox();
-            lblType = new System.Windows.Forms.Label();
-            lblChipName = new System.Windows.Forms.Label();
-            lbl = new System.Windows.Forms.Label();
+            lblResolution = new System.Windows.Forms.Label();
+            txtResolution = new System.Windows.Forms.TextBox();
+            lblAdapterRAM = new System.Windows.Forms.Label();
+            txtAdapterRAM = new System.Windows.Forms.TextBox();
+            lblDriverDate = new System.Windows.Forms.Label();
+            txtDriverDate = new System.Windows.Forms.TextBox();
+            lblDriverVersion = new System.Windows.Forms.Label();
+            txtDriverVersion = new System.Windows.Forms.TextBox();
+            txtScanMode = new System.Windows.Forms.TextBox();
+            lblScanMode = new System.Windows.Forms.Label();
+            txtFrequency = new System.Windows.Forms.TextBox();
+            txtAdapterName = new System.Windows.Forms.TextBox();
+            lblFrequency = new System.Windows.Forms.Label();
+            lblAdapterName = new System.Windows.Forms.Label();
+            lblCaption = new System.Windows.Forms.Label();
             BindingNavigator = new System.Windows.Forms.BindingNavigator(components);
             BindingNavigatorCountItem = new System.Windows.Forms.ToolStripLabel();
             BindingNavigatorMoveFirstItem = new System.Windows.Forms.ToolStripButton();
@@ -102,142 +98,142 @@ namespace Egoist
             ((System.ComponentModel.ISupportInitialize)picCaption).BeginInit();
             SuspendLayout();
             // pnlContents
-            pnlContents.Controls.Add(lblLogicalCount);
-            pnlContents.Controls.Add(txtLogicalCount);
-            pnlContents.Controls.Add(lblDataWidth);
-            pnlContents.Controls.Add(txtDataWidth);
-            pnlContents.Controls.Add(lblExtSpeed);
-            pnlContents.Controls.Add(txtExtSpeed);
-            pnlContents.Controls.Add(lblSpeed);
-            pnlContents.Controls.Add(txtSpeed);
-            pnlContents.Controls.Add(lblSocket);
-            pnlContents.Controls.Add(txtSocket);
-            pnlContents.Controls.Add(txtManufacturer);
-            pnlContents.Controls.Add(lblManufacturer);
-            pnlContents.Controls.Add(txtType);
-            pnlContents.Controls.Add(txtChipName);
-            pnlContents.Controls.Add(lblType);
-            pnlContents.Controls.Add(lblChipName);
+            pnlContents.Controls.Add(lblColorDepth);
+            pnlContents.Controls.Add(txtColorDepth);
+            pnlContents.Controls.Add(lblResolution);
+            pnlContents.Controls.Add(txtResolution);
+            pnlContents.Controls.Add(lblAdapterRAM);
+            pnlContents.Controls.Add(txtAdapterRAM);
+            pnlContents.Controls.Add(lblDriverDate);
+            pnlContents.Controls.Add(txtDriverDate);
+            pnlContents.Controls.Add(lblDriverVersion);
+            pnlContents.Controls.Add(txtDriverVersion);
+            pnlContents.Controls.Add(txtScanMode);
+            pnlContents.Controls.Add(lblScanMode);
+            pnlContents.Controls.Add(txtFrequency);
+            pnlContents.Controls.Add(txtAdapterName);
+            pnlContents.Controls.Add(lblFrequency);
+            pnlContents.Controls.Add(lblAdapterName);
             pnlContents.Location = new System.Drawing.Point(90, 55);
             pnlContents.Name = "pnlContents";
             pnlContents.Size = new System.Drawing.Size(350, 310);
             pnlContents.TabIndex = 10;
-            // lblLogicalCount
-            lblLogicalCount.AutoSize = true;
-            lblLogicalCount.Location = new System.Drawing.Point(3, 279);
-            lblLogicalCount.Name = "lblLogicalCount";
-            lblLogicalCount.Size = new System.Drawing.Size(63, 13);
-            lblLogicalCount.TabIndex = 21;
-            lblLogicalCount.Text = "Color Depth";
-            // txtLogicalCount
-            txtLogicalCount.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "ColorDepth", true));
-            txtLogicalCount.Location = new System.Drawing.Point(100, 276);
-            txtLogicalCount.Name = "txtLogicalCount";
-            txtLogicalCount.Size = new System.Drawing.Size(50, 20);
-            txtLogicalCount.TabIndex = 20;
+            // lblColorDepth
+            lblColorDepth.AutoSize = true;
+            lblColorDepth.Location = new System.Drawing.Point(3, 279);
+            lblColorDepth.Name = "lblColorDepth";
+            lblColorDepth.Size = new System.Drawing.Size(63, 13);
+            lblColorDepth.TabIndex = 21;
+            lblColorDepth.Text = "Color Depth";
+            // txtColorDepth
+            txtColorDepth.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "ColorDepth", true));
+            txtColorDepth.Location = new System.Drawing.Point(100, 276);
+            txtColorDepth.Name = "txtColorDepth";
+            txtColorDepth.Size = new System.Drawing.Size(50, 20);
+            txtColorDepth.TabIndex = 20;
             // VideoBindingSource
             VideoBindingSource.AllowNew = false;
             VideoBindingSource.DataMember = "Video";
             VideoBindingSource.DataSource = typeof(quarenix.SystemInfo.InventoryDataSet);
-            // lblDataWidth
-            lblDataWidth.AutoSize = true;
-            lblDataWidth.Location = new System.Drawing.Point(3, 240);
-            lblDataWidth.Name = "lblDataWidth";
-            lblDataWidth.Size = new System.Drawing.Size(57, 13);
-            lblDataWidth.TabIndex = 19;
-            lblDataWidth.Text = "Resolution";
-            // txtDataWidth
-            txtDataWidth.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "Resolution", true));
-            txtDataWidth.Location = new System.Drawing.Point(100, 237);
-            txtDataWidth.Name = "txtDataWidth";
-            txtDataWidth.Size = new System.Drawing.Size(180, 20);
-            txtDataWidth.TabIndex = 18;
-            // lblExtSpeed
-            lblExtSpeed.AutoSize = true;
-            lblExtSpeed.Location = new System.Drawing.Point(3, 201);
-            lblExtSpeed.Name = "lblExtSpeed";
-            lblExtSpeed.Size = new System.Drawing.Size(71, 13);
-            lblExtSpeed.TabIndex = 17;
-            lblExtSpeed.Text = "Adapter RAM";
-            // txtExtSpeed
-            txtExtSpeed.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "AdapterRAM", true));
-            txtExtSpeed.Location = new System.Drawing.Point(100, 198);
-            txtExtSpeed.Name = "txtExtSpeed";
-            txtExtSpeed.Size = new System.Drawing.Size(180, 20);
-            txtExtSpeed.TabIndex = 16;
-            // lblSpeed
-            lblSpeed.AutoSize = true;
-            lblSpeed.Location = new System.Drawing.Point(3, 162);
-            lblSpeed.Name = "lblSpeed";
-            lblSpeed.Size = new System.Drawing.Size(61, 13);
-            lblSpeed.TabIndex = 15;
-            lblSpeed.Text = "Driver Date";
-            // txtSpeed
-            txtSpeed.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "DriverDate", true));
-            txtSpeed.Location = new System.Drawing.Point(100, 159);
-            txtSpeed.Name = "txtSpeed";
-            txtSpeed.Size = new System.Drawing.Size(180, 20);
-            txtSpeed.TabIndex = 14;
-            // lblSocket
-            lblSocket.AutoSize = true;
-            lblSocket.Location = new System.Drawing.Point(3, 123);
-            lblSocket.Name = "lblSocket";
-            lblSocket.Size = new System.Drawing.Size(73, 13);
-            lblSocket.TabIndex = 13;
-            lblSocket.Text = "Driver Version";
-            // txtSocket
-            txtSocket.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "DriverVersion", true));
-            txtSocket.Location = new System.Drawing.Point(100, 120);
-            txtSocket.Name = "txtSocket";
-            txtSocket.Size = new System.Drawing.Size(180, 20);
-            txtSocket.TabIndex = 12;
-            // txtManufacturer
-            txtManufacturer.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "ScanMode", true));
-            txtManufacturer.Location = new System.Drawing.Point(100, 81);
-            txtManufacturer.Name = "txtManufacturer";
-            txtManufacturer.Size = new System.Drawing.Size(180, 20);
-            txtManufacturer.TabIndex = 11;
-            // lblManufacturer
-            lblManufacturer.AutoSize = true;
-            lblManufacturer.Location = new System.Drawing.Point(3, 84);
-            lblManufacturer.Name = "lblManufacturer";
-            lblManufacturer.Size = new System.Drawing.Size(62, 13);
-            lblManufacturer.TabIndex = 10;
-            lblManufacturer.Text = "Scan Mode";
-            // txtType
-            txtType.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "Frequency", true));
-            txtType.Location = new System.Drawing.Point(100, 42);
-            txtType.Name = "txtType";
-            txtType.Size = new System.Drawing.Size(50, 20);
-            txtType.TabIndex = 9;
-            // txtChipName
-            txtChipName.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "AdapterName", true));
-            txtChipName.Location = new System.Drawing.Point(100, 3);
-            txtChipName.Name = "txtChipName";
-            txtChipName.Size = new System.Drawing.Size(240, 20);
-            txtChipName.TabIndex = 8;
-            // lblType
-            lblType.AutoSize = true;
-            lblType.Location = new System.Drawing.Point(3, 45);
-            lblType.Name = "lblType";
-            lblType.Size = new System.Drawing.Size(57, 13);
-            lblType.TabIndex = 5;
-            lblType.Text = "Frequency";
-            // lblChipName
-            lblChipName.AutoSize = true;
-            lblChipName.Location = new System.Drawing.Point(3, 6);
-            lblChipName.Name = "lblChipName";
-            lblChipName.Size = new System.Drawing.Size(75, 13);
-            lblChipName.TabIndex = 4;
-            lblChipName.Text = "Adapter Name";
-            // lbl
-            lbl.AutoSize = true;
-            lbl.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
-            lbl.Location = new System.Drawing.Point(200, 20);
-            lbl.Name = "lbl";
-            lbl.Size = new System.Drawing.Size(72, 25);
-            lbl.TabIndex = 18;
-            lbl.Text = "Video";
+            // lblResolution
+            lblResolution.AutoSize = true;
+            lblResolution.Location = new System.Drawing.Point(3, 240);
+            lblResolution.Name = "lblResolution";
+            lblResolution.Size = new System.Drawing.Size(57, 13);
+            lblResolution.TabIndex = 19;
+            lblResolution.Text = "Resolution";
+            // txtResolution
+            txtResolution.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "Resolution", true));
+            txtResolution.Location = new System.Drawing.Point(100, 237);
+            txtResolution.Name = "txtResolution";
+            txtResolution.Size = new System.Drawing.Size(180, 20);
+            txtResolution.TabIndex = 18;
+            // lblAdapterRAM
+            lblAdapterRAM.AutoSize = true;
+            lblAdapterRAM.Location = new System.Drawing.Point(3, 201);
+            lblAdapterRAM.Name = "lblAdapterRAM";
+            lblAdapterRAM.Size = new System.Drawing.Size(71, 13);
+            lblAdapterRAM.TabIndex = 17;
+            lblAdapterRAM.Text = "Adapter RAM";
+            // txtAdapterRAM
+            txtAdapterRAM.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "AdapterRAM", true));
+            txtAdapterRAM.Location = new System.Drawing.Point(100, 198);
+            txtAdapterRAM.Name = "txtAdapterRAM";
+            txtAdapterRAM.Size = new System.Drawing.Size(180, 20);
+            txtAdapterRAM.TabIndex = 16;
+            // lblDriverDate
+            lblDriverDate.AutoSize = true;
+            lblDriverDate.Location = new System.Drawing.Point(3, 162);
+            lblDriverDate.Name = "lblDriverDate";
+            lblDriverDate.Size = new System.Drawing.Size(61, 13);
+            lblDriverDate.TabIndex = 15;
+            lblDriverDate.Text = "Driver Date";
+            // txtDriverDate
+            txtDriverDate.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "DriverDate", true));
+            txtDriverDate.Location = new System.Drawing.Point(100, 159);
+            txtDriverDate.Name = "txtDriverDate";
+            txtDriverDate.Size = new System.Drawing.Size(180, 20);
+            txtDriverDate.TabIndex = 14;
+            // lblDriverVersion
+            lblDriverVersion.AutoSize = true;
+            lblDriverVersion.Location = new System.Drawing.Point(3, 123);
+            lblDriverVersion.Name = "lblDriverVersion";
+            lblDriverVersion.Size = new System.Drawing.Size(73, 13);
+            lblDriverVersion.TabIndex = 13;
+            lblDriverVersion.Text = "Driver Version";
+            // txtDriverVersion
+            txtDriverVersion.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "DriverVersion", true));
+            txtDriverVersion.Location = new System.Drawing.Point(100, 120);
+            txtDriverVersion.Name = "txtDriverVersion";
+            txtDriverVersion.Size = new System.Drawing.Size(180, 20);
+            txtDriverVersion.TabIndex = 12;
+            // txtScanMode
+            txtScanMode.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "ScanMode", true));
+            txtScanMode.Location = new System.Drawing.Point(100, 81);
+            txtScanMode.Name = "txtScanMode";
+            txtScanMode.Size = new System.Drawing.Size(180, 20);
+            txtScanMode.TabIndex = 11;
+            // lblScanMode
+            lblScanMode.AutoSize = true;
+            lblScanMode.Location = new System.Drawing.Point(3, 84);
+            lblScanMode.Name = "lblScanMode";
+            lblScanMode.Size = new System.Drawing.Size(62, 13);
+            lblScanMode.TabIndex = 10;
+            lblScanMode.Text = "Scan Mode";
+            // txtFrequency
+            txtFrequency.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "Frequency", true));
+            txtFrequency.Location = new System.Drawing.Point(100, 42);
+            txtFrequency.Name = "txtFrequency";
+            txtFrequency.Size = new System.Drawing.Size(50, 20);
+            txtFrequency.TabIndex = 9;
+            // txtAdapterName
+            txtAdapterName.DataBindings.Add(new System.Windows.Forms.Binding("Text", VideoBindingSource, "AdapterName", true));
+            txtAdapterName.Location = new System.Drawing.Point(100, 3);
+            txtAdapterName.Name = "txtAdapterName";
+            txtAdapterName.Size = new System.Drawing.Size(240, 20);
+            txtAdapterName.TabIndex = 8;
+            // lblFrequency
+            lblFrequency.AutoSize = true;
+            lblFrequency.Location = new System.Drawing.Point(3, 45);
+            lblFrequency.Name = "lblFrequency";
+            lblFrequency.Size = new System.Drawing.Size(57, 13);
+            lblFrequency.TabIndex = 5;
+            lblFrequency.Text = "Frequency";
+            // lblAdapterName
+            lblAdapterName.AutoSize = true;
+            lblAdapterName.Location = new System.Drawing.Point(3, 6);
+            lblAdapterName.Name = "lblAdapterName";
+            lblAdapterName.Size = new System.Drawing.Size(75, 13);
+            lblAdapterName.TabIndex = 4;
+            lblAdapterName.Text = "Adapter Name";
+            // lblCaption
+            lblCaption.AutoSize = true;
+            lblCaption.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
+            lblCaption.Location = new System.Drawing.Point(200, 20);
+            lblCaption.Name = "lblCaption";
+            lblCaption.Size = new System.Drawing.Size(72, 25);
+            lblCaption.TabIndex = 18;
+            lblCaption.Text = "Video";
             // BindingNavigator
             BindingNavigator.AddNewItem = null;
             BindingNavigator.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
@@ -314,7 +310,7 @@ namespace Egoist
             Controls.Add(picCaption);
             Controls.Add(pnlContents);
             Controls.Add(BindingNavigator);
-            Controls.Add(lbl);
+            Controls.Add(lblCaption);
             MinimumSize = new System.Drawing.Size(580, 400);
             Name = "uscMbVideo";
             Size = new System.Drawing.Size(580, 400);

@@ -4,7 +4,6 @@ namespace Egoist
 {
 	internal partial class uscMbModems : System.Windows.Forms.UserControl
 	{
-		// Public
 		public uscMbModems(DataSet myDataSet)
 		{
 			this.InitializeComponent();
