@@ -101,7 +101,7 @@ namespace Tests
             Assert.Equal("Service started successfully", LastStatus());
             foreach (string mode in new[] { "Manual", "Auto" })
             {
-                Control<ComboBox>("cmdServiceStartMode").Text = mode;
+                Control<ComboBox>("cmbServiceStartMode").Text = mode;
                 Gui.Click(form, "cmdServiceChangeMode");
                 Assert.Equal("Service changed successfully", LastStatus());
                 Gui.Click(form, "cmdRefreshServices");

@@ -45,7 +45,7 @@ namespace SYDELOR
 			this.colProcessUser = new System.Windows.Forms.ColumnHeader();
 			this.tabServices = new System.Windows.Forms.TabPage();
 			this.cmdServiceChangeMode = new System.Windows.Forms.Button();
-			this.cmdServiceStartMode = new System.Windows.Forms.ComboBox();
+			this.cmbServiceStartMode = new System.Windows.Forms.ComboBox();
 			this.cmdRefreshServices = new System.Windows.Forms.Button();
 			this.cmdStartService = new System.Windows.Forms.Button();
 			this.cmdStopService = new System.Windows.Forms.Button();
@@ -272,7 +272,7 @@ namespace SYDELOR
 			// tabServices
 			// 
 			this.tabServices.Controls.Add(this.cmdServiceChangeMode);
-			this.tabServices.Controls.Add(this.cmdServiceStartMode);
+			this.tabServices.Controls.Add(this.cmbServiceStartMode);
 			this.tabServices.Controls.Add(this.cmdRefreshServices);
 			this.tabServices.Controls.Add(this.cmdStartService);
 			this.tabServices.Controls.Add(this.cmdStopService);
@@ -296,21 +296,21 @@ namespace SYDELOR
 			this.cmdServiceChangeMode.UseVisualStyleBackColor = true;
 			this.cmdServiceChangeMode.Click += new System.EventHandler(this.cmdServiceChangeMode_Click);
 			// 
-			// cmdServiceStartMode
+			// cmbServiceStartMode
 			// 
-			this.cmdServiceStartMode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.cmdServiceStartMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cmdServiceStartMode.FormattingEnabled = true;
-			this.cmdServiceStartMode.Items.AddRange(new object[] {
+			this.cmbServiceStartMode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.cmbServiceStartMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbServiceStartMode.FormattingEnabled = true;
+			this.cmbServiceStartMode.Items.AddRange(new object[] {
             "Boot",
             "System",
             "Auto",
             "Manual",
             "Disabled"});
-			this.cmdServiceStartMode.Location = new System.Drawing.Point(496, 76);
-			this.cmdServiceStartMode.Name = "cmdServiceStartMode";
-			this.cmdServiceStartMode.Size = new System.Drawing.Size(75, 21);
-			this.cmdServiceStartMode.TabIndex = 2;
+			this.cmbServiceStartMode.Location = new System.Drawing.Point(496, 76);
+			this.cmbServiceStartMode.Name = "cmbServiceStartMode";
+			this.cmbServiceStartMode.Size = new System.Drawing.Size(75, 21);
+			this.cmbServiceStartMode.TabIndex = 2;
 			// 
 			// cmdRefreshServices
 			// 
@@ -1066,7 +1066,7 @@ namespace SYDELOR
 		private System.Windows.Forms.TabControl tabUtilities;
 		private System.Windows.Forms.TabPage tabServices;
 		private System.Windows.Forms.Button cmdServiceChangeMode;
-		private System.Windows.Forms.ComboBox cmdServiceStartMode;
+		private System.Windows.Forms.ComboBox cmbServiceStartMode;
 		private System.Windows.Forms.Button cmdRefreshServices;
 		private System.Windows.Forms.Button cmdStartService;
 		private System.Windows.Forms.Button cmdStopService;

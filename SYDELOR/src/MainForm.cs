@@ -306,7 +306,7 @@ namespace SYDELOR
 		{
 			// Preselects the row's current start mode in the drop-down.
 			if (lvwServices.SelectedItems.Count > 0)
-				cmdServiceStartMode.Text = lvwServices.SelectedItems[0].SubItems[1].Text;
+				cmbServiceStartMode.Text = lvwServices.SelectedItems[0].SubItems[1].Text;
 		}
 
 		private void cmdRefreshServices_Click(object sender, EventArgs e)
@@ -317,7 +317,7 @@ namespace SYDELOR
 		private void cmdServiceChangeMode_Click(object sender, EventArgs e)
 		{
 			if (lvwServices.SelectedItems.Count == 0) return;
-			int result = AdminObject.Services[(int)lvwServices.SelectedItems[0].Tag].ChangeStartMode(cmdServiceStartMode.Text);
+			int result = AdminObject.Services[(int)lvwServices.SelectedItems[0].Tag].ChangeStartMode(cmbServiceStartMode.Text);
 			if (result == 0)
 				ShowStatus("Service changed successfully");
 			else
