@@ -161,12 +161,12 @@ namespace Reporter
 
         private void lsbCategories_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ListBox enumerator;
+            ListBox categories;
 
-            enumerator = (ListBox)sender;
+            categories = (ListBox)sender;
 
-            if (enumerator.SelectedIndex >= 0)
-                ReportsBindingSource.Filter = "CategoryID=" + ((DataRowView)enumerator.SelectedItem)["ID"];
+            if (categories.SelectedIndex >= 0)
+                ReportsBindingSource.Filter = "CategoryID=" + ((DataRowView)categories.SelectedItem)["ID"];
         }
 
         private void lsbReports_MouseDoubleClick(object sender, MouseEventArgs e)

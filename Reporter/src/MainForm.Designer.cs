@@ -65,7 +65,7 @@ namespace Reporter
             this.mnuEditClearResults = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuView = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuViewSortReports = new System.Windows.Forms.ToolStripMenuItem();
-            this.HelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuHelpContents = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuHelpDatabase = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuHelpSeparator = new System.Windows.Forms.ToolStripSeparator();
@@ -285,7 +285,7 @@ namespace Reporter
             this.mnuFile,
             this.mnuEdit,
             this.mnuView,
-            this.HelpToolStripMenuItem});
+            this.mnuHelp});
             this.msMain.Location = new System.Drawing.Point(0, 0);
             this.msMain.Name = "msMain";
             this.msMain.Size = new System.Drawing.Size(618, 24);
@@ -436,16 +436,16 @@ namespace Reporter
             this.mnuViewSortReports.Text = "&Sort Reports";
             this.mnuViewSortReports.CheckedChanged += new System.EventHandler(this.mnuViewSortReports_CheckedChanged);
             // 
-            // HelpToolStripMenuItem
+            // mnuHelp
             // 
-            this.HelpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuHelpContents,
             this.mnuHelpDatabase,
             this.mnuHelpSeparator,
             this.mnuHelpAbout});
-            this.HelpToolStripMenuItem.Name = "HelpToolStripMenuItem";
-            this.HelpToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
-            this.HelpToolStripMenuItem.Text = "&Help";
+            this.mnuHelp.Name = "mnuHelp";
+            this.mnuHelp.Size = new System.Drawing.Size(44, 20);
+            this.mnuHelp.Text = "&Help";
             // 
             // mnuHelpContents
             // 
@@ -531,7 +531,7 @@ namespace Reporter
         private System.Windows.Forms.ToolStripMenuItem mnuFile;
         private System.Windows.Forms.ToolStripMenuItem mnuFileExit;
         private System.Windows.Forms.MenuStrip msMain;
-        private System.Windows.Forms.ToolStripMenuItem HelpToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem mnuHelp;
         private System.Windows.Forms.ToolStripMenuItem mnuHelpDatabase;
         private System.Windows.Forms.ToolStripSeparator mnuHelpSeparator;
         private System.Windows.Forms.ToolStripMenuItem mnuHelpAbout;
