@@ -620,7 +620,7 @@ namespace UserAudit
       // The column type is re-detected on every click because the clicked column can differ from
       // the last one; InvertSortOrder flips the direction on each click, including clicks on a new
       // column.
-      ListSorter.ColumnType = ListSorter.DetectColumnType(lvwResults as ListView, e.Column);
+      ListSorter.ColumnType = ListSorter.DetectColumnType(lvwResults, e.Column);
       ListSorter.InvertSortOrder();
 
       // perform the sort
