@@ -62,7 +62,7 @@ namespace quarenix
             this.cmdContinue.DialogResult = System.Windows.Forms.DialogResult.Retry;
             resources.ApplyResources(this.cmdContinue, "cmdContinue");
             this.cmdContinue.Name = "cmdContinue";
-            this.cmdContinue.Click += new System.EventHandler(this.cmdAbort_Click);
+            this.cmdContinue.Click += new System.EventHandler(this.cmdContinue_Click);
             // 
             // lblHeader
             // 
@@ -184,10 +184,7 @@ namespace quarenix
 		{
 			this.Close();
 		}
-		/// <summary>
-		/// This handler is wired to cmdContinue, whose DialogResult is Retry.
-		/// </summary>
-		private void cmdAbort_Click(object sender, System.EventArgs e)
+		private void cmdContinue_Click(object sender, System.EventArgs e)
 		{
 			this.Close();
 		}

@@ -724,22 +724,22 @@ namespace quarenix
 
   public class FileFoundEventArgs : EventArgs
   {
-    private System.IO.FileInfo name;
+    private System.IO.FileInfo file;
 
-    public FileFoundEventArgs(System.IO.FileInfo newname)
+    public FileFoundEventArgs(System.IO.FileInfo newFile)
     {
-      name = newname;
+      file = newFile;
     }
     #region Properties
     public System.IO.FileInfo File
     {
       get
       {
-        return name;
+        return file;
       }
       set
       {
-        name = value;
+        file = value;
       }
     }
     #endregion Properties
