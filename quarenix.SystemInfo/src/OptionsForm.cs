@@ -1043,8 +1043,7 @@ namespace quarenix.SystemInfo
                 // subclass are skipped.
                 if (ctrl.GetType() == typeof(CheckBox))
                 {
-                    CheckBox chkBox = (CheckBox)ctrl;
-                    chkBox.Checked = state;
+                    ((CheckBox)ctrl).Checked = state;
                 }
             }
         }

@@ -890,14 +890,14 @@ namespace quarenix.SystemInfo
 			OnStatusChanged(scanmsg);
 			scanmsg.CurrentStatus = QueryStatus.Progress;
 			
-			InventoryDataSet.MainRow etxHeader = ds.Main.NewMainRow();
-			etxHeader.ID = primarykey;
-			etxHeader.MachineName = scanHost;
-			etxHeader.UserName = scanLogon;
+			InventoryDataSet.MainRow header = ds.Main.NewMainRow();
+			header.ID = primarykey;
+			header.MachineName = scanHost;
+			header.UserName = scanLogon;
 			// The uppercased, possibly truncated WMI name is compared with the local machine name.
-			etxHeader.QueriedRemotely = (scanHost != System.Environment.MachineName);
-			etxHeader.QueryDate = System.DateTime.Now;
-			ds.Main.AddMainRow(etxHeader);
+			header.QueriedRemotely = (scanHost != System.Environment.MachineName);
+			header.QueryDate = System.DateTime.Now;
+			ds.Main.AddMainRow(header);
 					
 			if (Properties.Settings.Default.FeatureAntiVirus)
 			{
@@ -1246,7 +1246,7 @@ namespace quarenix.SystemInfo
 			if (obj != null)
 			{
 				double mb = Convert.ToDouble(obj, CultureInfo.InvariantCulture);
-				mb /= (double)1048576;
+				mb /= 1048576;
 				return Convert.ToInt32(mb);
 			}
 			return 0;
@@ -1347,7 +1347,7 @@ namespace quarenix.SystemInfo
 			// For example, raw 2394 with a 133 divisor gives 2394 / 133.3333 = 17.96, which rounds
 			// to 18 and yields 2400. Raw 1995 with an unlisted divisor gives 59.85, which rounds
 			// to 60 and yields 2000.
-			quotient = Math.Round((double)raw / multiplier);
+			quotient = Math.Round(raw / multiplier);
 			return (int)Math.Round(quotient * multiplier);
 		}
 
@@ -1726,14 +1726,14 @@ namespace quarenix.SystemInfo
 		}
 		
 		#endregion
-		#region phase 2 queries
+		#region Operating System queries
 		private void GetOS()
 		{
 			int index = 0;
 			string raw;
-			InventoryDataSet.OSRow ire = ds.OS.NewOSRow();
+			InventoryDataSet.OSRow os = ds.OS.NewOSRow();
 			
-			ire.ID = primarykey;
+			os.ID = primarykey;
 			try
 			{
 				mos.Query.QueryString = "SELECT * FROM Win32_OperatingSystem";
@@ -1747,35 +1747,35 @@ namespace quarenix.SystemInfo
 						raw = ((string)info["Name"]).Substring(0, index);
 					else
 						raw = (string)info["Caption"];
-					ire.ProductName = Query.FormatString(raw, ds.OS.ProductNameColumn.MaxLength);
-					ire.Version = Query.FormatString(info["Version"], ds.OS.VersionColumn.MaxLength);
-					ire.ServicePack = Query.FormatString(info["CSDVersion"], ds.OS.ServicePackColumn.MaxLength);
+					os.ProductName = Query.FormatString(raw, ds.OS.ProductNameColumn.MaxLength);
+					os.Version = Query.FormatString(info["Version"], ds.OS.VersionColumn.MaxLength);
+					os.ServicePack = Query.FormatString(info["CSDVersion"], ds.OS.ServicePackColumn.MaxLength);
 					
 					// Reading a property the WMI class does not define throws ManagementException.
 					// When OSArchitecture is absent, Architecture is left unset and the rest of
 					// the row is still filled.
 					try
 					{
-						ire.Architecture = Query.FormatString(info["OSArchitecture"], ds.OS.ArchitectureColumn.MaxLength);
+						os.Architecture = Query.FormatString(info["OSArchitecture"], ds.OS.ArchitectureColumn.MaxLength);
 					}
 					catch (ManagementException)
 					{ }
 					
-					ire.CurrentLanguage = Query.GetOSLanguage(Query.FormatInteger(info["OSLanguage"]));
+					os.CurrentLanguage = Query.GetOSLanguage(Query.FormatInteger(info["OSLanguage"]));
 					if (!String.IsNullOrEmpty((string)info["InstallDate"]))
-						ire.InstallDate = Query.FormatDate(info["InstallDate"]);
-					ire.RegUser = Query.FormatString(info["RegisteredUser"], ds.OS.RegUserColumn.MaxLength);
-					ire.Organization = Query.FormatString(info["Organization"], ds.OS.OrganizationColumn.MaxLength);
-					ire.SerialNumber = Query.FormatString(info["SerialNumber"], ds.OS.SerialNumberColumn.MaxLength);
+						os.InstallDate = Query.FormatDate(info["InstallDate"]);
+					os.RegUser = Query.FormatString(info["RegisteredUser"], ds.OS.RegUserColumn.MaxLength);
+					os.Organization = Query.FormatString(info["Organization"], ds.OS.OrganizationColumn.MaxLength);
+					os.SerialNumber = Query.FormatString(info["SerialNumber"], ds.OS.SerialNumberColumn.MaxLength);
 					break;
 				}
 				
 				// The IE version comes from the registry, so it is read even when the WMI loop
 				// found no instance.
 				if (HKLM.OpenSubKey(@"Software\Microsoft\Internet Explorer"))
-					ire.IEVersion = Query.FormatString(HKLM.GetValue("Version", RegistryDataType.String), ds.OS.IEVersionColumn.MaxLength);
+					os.IEVersion = Query.FormatString(HKLM.GetValue("Version", RegistryDataType.String), ds.OS.IEVersionColumn.MaxLength);
 				
-				ds.OS.AddOSRow(ire);
+				ds.OS.AddOSRow(os);
 			}
 			catch (ManagementException e)
 			{
@@ -1829,11 +1829,11 @@ namespace quarenix.SystemInfo
 		{
 			if (HKLM.OpenSubKey(@"SOFTWARE\Microsoft\Active Setup\Installed Components"))
 			{
-				foreach (string kn in HKLM.GetSubKeyNames())
+				foreach (string keyName in HKLM.GetSubKeyNames())
 				{
 					// Each subkey is reopened by its full path because the registry wrapper reads
 					// values from the key opened last.
-					if (HKLM.OpenSubKey(@"SOFTWARE\Microsoft\Active Setup\Installed Components\" + kn, false))
+					if (HKLM.OpenSubKey(@"SOFTWARE\Microsoft\Active Setup\Installed Components\" + keyName, false))
 					{
 						InventoryDataSet.ComponentsRow com = ds.Components.NewComponentsRow();
 						
@@ -1873,12 +1873,12 @@ namespace quarenix.SystemInfo
 		{
 			// Starts at -1 because GetLogFile increments before assigning. The first event gets
 			// LocalID 0, and numbering continues across all log files without repeating.
-			int li = -1;
+			int lastId = -1;
 			try
 			{
 				mos.Query.QueryString = "SELECT LogfileName FROM Win32_NTEventlogFile";
-				foreach (ManagementObject etx in mos.Get())
-					li = GetLogFile((string)(etx["LogfileName"]), li);
+				foreach (ManagementObject logFile in mos.Get())
+					lastId = GetLogFile((string)logFile["LogfileName"], lastId);
 			}
 			catch (ManagementException e)
 			{
@@ -1892,17 +1892,17 @@ namespace quarenix.SystemInfo
 		/// </summary>
 		private int GetLogFile(string categoryName, int startIndex)
 		{
-			int id, toBuild, maxLines;
-			string cook;
+			int id, maxDays, maxLines;
+			string message;
 			DateTime maxDay = new DateTime();
 			DateTime raised = new DateTime();
 			InventoryDataSet.EventLogsRow ler;
 
 			id = startIndex;
-			toBuild = (int)Properties.Settings.Default.MaximumEventLogDays;
+			maxDays = (int)Properties.Settings.Default.MaximumEventLogDays;
 			// A day limit of 0 or less turns the date cutoff off entirely.
-			if (toBuild > 0)
-				maxDay = DateTime.Now.AddDays(-toBuild);
+			if (maxDays > 0)
+				maxDay = DateTime.Now.AddDays(-maxDays);
 			maxLines = (int)Properties.Settings.Default.MaximumEventLogLines;
 			try
 			{
@@ -1916,7 +1916,7 @@ namespace quarenix.SystemInfo
 						raised = Query.FormatDate(mo["TimeGenerated"]);
 
 					// cutoff exceeded, done
-					if (toBuild > 0 && raised < maxDay)
+					if (maxDays > 0 && raised < maxDay)
 						break;
 					
 					id++;
@@ -1934,18 +1934,18 @@ namespace quarenix.SystemInfo
 					ler.UserName = Query.FormatString(mo["User"], ds.EventLogs.UserNameColumn.MaxLength);
 					// Truncation happens before the clean-up below, and the clean-up only replaces
 					// or shortens, so the message still fits the column.
-					cook = Query.FormatString(mo["Message"], ds.EventLogs.MessageColumn.MaxLength);
-					if (!string.IsNullOrEmpty(cook))
+					message = Query.FormatString(mo["Message"], ds.EventLogs.MessageColumn.MaxLength);
+					if (!string.IsNullOrEmpty(message))
 					{
-						cook = cook.Replace('\t', ' ');
-						cook = cook.Replace("\r\n", " ");
-						cook = cook.Replace('\r', ' ');
-						cook = cook.Replace('\n', ' ');
+						message = message.Replace('\t', ' ');
+						message = message.Replace("\r\n", " ");
+						message = message.Replace('\r', ' ');
+						message = message.Replace('\n', ' ');
 						// This is a single pass over the text. Three blank-separated breaks, "a"
 						// plus three spaces plus "b", end up as "a", two spaces, "b", not as one
 						// space.
-						cook = cook.Replace(@"  ", @" ");
-						ler.Message = cook;
+						message = message.Replace(@"  ", @" ");
+						ler.Message = message;
 					}
 					ds.EventLogs.AddEventLogsRow(ler);
 
@@ -2075,7 +2075,7 @@ namespace quarenix.SystemInfo
 
 		private void GetSoftware()
 		{
-			string min;
+			string raw;
 			if (HKLM.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Uninstall"))
 			{
 				foreach (string prod in HKLM.GetSubKeyNames())
@@ -2097,15 +2097,15 @@ namespace quarenix.SystemInfo
 								sw.Version = Query.FormatString(HKLM.GetValue("VersionMajor", RegistryDataType.String), ds.Software.VersionColumn.MaxLength);
 								if (!string.IsNullOrEmpty(sw.Version))
 								{
-									min = Query.FormatString(HKLM.GetValue("VersionMinor", RegistryDataType.String), ds.Software.VersionColumn.MaxLength);
-									if (!string.IsNullOrEmpty(min))
-										sw.Version = sw.Version + "." + min;
+									raw = Query.FormatString(HKLM.GetValue("VersionMinor", RegistryDataType.String), ds.Software.VersionColumn.MaxLength);
+									if (!string.IsNullOrEmpty(raw))
+										sw.Version = sw.Version + "." + raw;
 								}
 							}
 							sw.Vendor = Query.FormatString(HKLM.GetValue("Publisher", RegistryDataType.String), ds.Software.VendorColumn.MaxLength);
-							min = (string)HKLM.GetValue("InstallDate", RegistryDataType.String);
-							if (!string.IsNullOrEmpty(min))
-								sw.InstallDate = DateTimeConvert.PlainStringToDate(min);
+							raw = (string)HKLM.GetValue("InstallDate", RegistryDataType.String);
+							if (!string.IsNullOrEmpty(raw))
+								sw.InstallDate = DateTimeConvert.PlainStringToDate(raw);
 							// The key is ID plus ProductName, so two products sharing a display
 							// name keep only the first entry found.
 							if (ds.Software.Rows.Find(new string[] { primarykey, sw.ProductName }) == null)
@@ -2170,19 +2170,19 @@ namespace quarenix.SystemInfo
 			try
 			{
 				mos.Query.QueryString = "SELECT * FROM Win32_QuickFixEngineering";
-				foreach (ManagementObject sw in mos.Get())
+				foreach (ManagementObject fix in mos.Get())
 				{
 					// Entries with HotFixID "File 1" are skipped, as are entries without an ID. A
 					// repeated ID keeps the first entry.
-					if ((string)(sw["HotFixID"]) != @"File 1")
+					if ((string)fix["HotFixID"] != @"File 1")
 					{
 						InventoryDataSet.UpdatesRow upd = ds.Updates.NewUpdatesRow();
 						upd.ID = primarykey;
-						upd.LocalID = Query.FormatString(sw["HotFixID"], ds.Updates.LocalIDColumn.MaxLength);
-						upd.Category = Query.FormatString(sw["FixComments"], ds.Updates.CategoryColumn.MaxLength);
-						upd.Description = Query.FormatString(sw["Description"], ds.Updates.DescriptionColumn.MaxLength);
-						if (!String.IsNullOrEmpty((string)sw["InstalledOn"]))
-							upd.InstallDate = DateTimeConvert.RegistryStringToDate((string)sw["InstalledOn"]);
+						upd.LocalID = Query.FormatString(fix["HotFixID"], ds.Updates.LocalIDColumn.MaxLength);
+						upd.Category = Query.FormatString(fix["FixComments"], ds.Updates.CategoryColumn.MaxLength);
+						upd.Description = Query.FormatString(fix["Description"], ds.Updates.DescriptionColumn.MaxLength);
+						if (!String.IsNullOrEmpty((string)fix["InstalledOn"]))
+							upd.InstallDate = DateTimeConvert.RegistryStringToDate((string)fix["InstalledOn"]);
 						if (!string.IsNullOrEmpty(upd.LocalID))
 							if (ds.Updates.Rows.Find(new string[] {primarykey, upd.LocalID}) == null)
 								ds.Updates.AddUpdatesRow(upd);
@@ -2195,7 +2195,7 @@ namespace quarenix.SystemInfo
 			}
 		}
 		#endregion
-		#region phase 3 queries
+		#region Machine queries
 		
 		private void GetMachineInfo()
 		{
